@@ -4,8 +4,11 @@
 set -eu
 cd "$(dirname "$0")"
 dotnet build BROdeLuxe.slnx -nologo -v q
-runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 out=tests/BROdeLuxe.Tests/bin/Debug/net48
+# The runner is copied next to the tests: the program builds its folders (DataBases, Logs, ...)
+# from Application.ExecutablePath, so they must stand beside the exe that runs.
+cp ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.* "$out/"
+runner=$out/xunit.console.exe
 rm -f "$out/TestResults.xml"
 run="mono $runner $out/BROdeLuxe.Tests.dll -noappdomain -xml $out/TestResults.xml"
 export MONO_IOMAP=all
