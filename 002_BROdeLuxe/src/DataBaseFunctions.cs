@@ -526,6 +526,7 @@ namespace BROdeLuxe
                              "BROdeLuxe_Version TEXT(50) NULL, " +
                              "bro_additives_changed LONG, " +
                              "bro_beertypes_changed LONG, " +
+                             "bro_beertypes_bkg_changed LONG, " +
                              "bro_brewers_changed LONG, " +
                              "bro_fermentables_changed LONG, " +
                              "bro_hops_changed LONG, " +
@@ -540,7 +541,9 @@ namespace BROdeLuxe
                              "bro_audittraildb_changed LONG, " +
                              "bro_deviations_changed LONG, " +
                              "bro_saverecipelog_changed LONG, " +
-                             "bro_fruits_changed LONG)";
+                             "bro_fruits_changed LONG, " +
+                             "bro_sweeteners_changed LONG, " +
+                             "bro_meadtypes_changed LONG)";
                     break;
                 case "bro_volumes":
                     sqlStr = "CREATE TABLE " + BROtable.Trim() +
