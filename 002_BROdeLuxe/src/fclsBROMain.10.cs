@@ -16,9 +16,6 @@ namespace BROdeLuxe
 	{
 		//Control and subroutines for main window
 		
-		// MB_TOPMOST, keeps the message box on top of other windows
-		private const MessageBoxOptions MessageBoxTopMost = (MessageBoxOptions)0x40000;
-		
 		public void OpenDocumentationFile(string DocumentToOpen)
 		{
 			//Opens the PDF documentation file

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using Microsoft.Win32;
 using Microsoft.VisualBasic;
 
-using BROSplashScreen;
 using BRO;
 
 namespace BROdeLuxe

@@ -7,8 +7,6 @@ using System.IO;
 using System.Security.Permissions;
 using Microsoft.Win32;
 using System.Data.OleDb;
-using VBChartDirector;
-using BROdeLuxeSettings;
 
 namespace BROdeLuxe
 {

@@ -6,8 +6,6 @@ using System.Linq;
 using System.Net.Mail;
 using System.Windows.Forms;
 
-using Logger = Utility.Logging.Logger;
-
 namespace BROdeLuxe
 {
     //*************************************************************************************

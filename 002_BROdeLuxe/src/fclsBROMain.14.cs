@@ -1,4 +1,3 @@
-using BRO.BROVariables;
 using System;
 using System.Drawing;
 using System.Linq;

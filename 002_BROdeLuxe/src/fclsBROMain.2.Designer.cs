@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 
 using BRO;
-using BROdeLuxe.Graphics;
 
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
@@ -22,47 +21,7 @@ namespace BROdeLuxe
 	{
 		#region Constants
 
-		public const string ERROR_EXCEPTION = "Een fout is opgetreden en afgehandeld! Zie Error log.";
-
-		public const string INFO_NORECIPEISLOADED = "Er zijn nog geen recepten geladen!";
-
 		private const MessageBoxOptions MB_TOPMOST = (MessageBoxOptions)0x40000;
-
-		#endregion
-
-		#region Variable Declarations
-
-		Form frmOpenBROAnalytics;
-
-		Form frmOpenCharacteristics;
-
-		Form frmHopStorage;
-
-		Form frmHopPartitionMagic;
-
-		Form frmContinuousHopping;
-
-		Form frmConversionSugarConcentration;
-
-		Form frmBottlingSugar;
-
-		Form frmEindBestemming;
-
-		Form frmStopWatch;
-
-		Form frmpH;
-
-		Form frmRefractoMeter;
-
-		Form frmAlcoholAndAttenuation;
-
-		Form frmEBCEstimation;
-
-		Form frmViV;
-
-		Form frmYeastManagement;
-
-		Form frmCO2Production;
 
 		#endregion
 

@@ -7,7 +7,6 @@ using System.Data.OleDb;
 using System.Linq;
 using System.IO.Compression;
 using System.Windows.Forms;
-using Microsoft.VisualBasic.PowerPacks;
 using Microsoft.Win32;
 using Utility.ModifyRegistry;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using Collector;
 using System.Drawing;
 using Microsoft.Win32;
 using System.Data;

@@ -101,7 +101,7 @@ namespace BROdeLuxe
 
                     aRichTextBox.AppendText("Algemeen:" + Environment.NewLine);
                     aRichTextBox.AppendText("BROdeLuxe Rev.: " + BROdeLuxe.BROdeLuxeInformation.GetApplicationVersion() + Environment.NewLine);
-                    aRichTextBox.AppendText("BROdeLuxe Engine Rev.: " + BRO.BROdeLuxeEngineInformation.GetAssemblyVersion() + Environment.NewLine);
+                    aRichTextBox.AppendText("BROdeLuxe Engine Rev.: " + BRO.BrimeBexEngineInformation.GetAssemblyVersion() + Environment.NewLine);
                     aRichTextBox.AppendText("Recept opgemaakt in BROdeLuxe Versie: " + GlobalVars.Recipes[GlobalVars.RecipeIndex].RecipeGeneral.BROdeLuxeVersion + Environment.NewLine);
                     aRichTextBox.AppendText("Recept Versie Nummer: " + GlobalVars.Recipes[GlobalVars.RecipeIndex].VersionNumber + Environment.NewLine);
                     aRichTextBox.AppendText("Recept GUID: " + GlobalVars.Recipes[GlobalVars.RecipeIndex].RecipeGuid + Environment.NewLine);

@@ -7,7 +7,6 @@ namespace BROdeLuxe
     using System.Diagnostics;
     using System.IO;
     using System.Windows.Forms;
-    using BROSplashScreen;
 
     using Microsoft.Win32;
 

@@ -5,7 +5,6 @@ using System.Diagnostics;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Data.OleDb;
-using Using_XML_With_ADO_DOT_NET;
 using Ini;
 using System.IO;
 using Microsoft.Win32;     // For Regy

@@ -4,7 +4,6 @@ using System.IO;
 using System.IO.Compression;
 using System.Windows.Forms;
 using BRO;
-using BROSplashScreen;
 
 namespace BROdeLuxe
 {

@@ -345,9 +345,7 @@ namespace BROdeLuxe
         /// not reflected here.
         /// </summary>
         public string[] m_CommandLineArguments = Environment.GetCommandLineArgs();
-        private List<int> m_StatusBits = new List<int>();
         public bool m_DumpFile = false;
-        public int m_ModusTreeView = TREEVIEW_ROOTNODEINDEX;
         public string m_ChangeOverview = "";
         public bool m_EXCELIsInstalled = false;
         public bool m_WORDIsInstalled = false;

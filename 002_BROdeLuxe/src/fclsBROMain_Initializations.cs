@@ -9,24 +9,12 @@ using System.Net.Mail;
 using System.Windows.Forms;
 using BROdeLuxe;
 using BROdeLuxe.Properties;
-using BROEngine;
-using BROSplashScreen;
 using System.Collections.Generic;
 
 namespace BROdeLuxe
 {
 	public partial class fclsBROMain : Form
 	{
-		public const string INFO_NORECIPEISLOADED = "Er zijn nog geen recepten geladen!";
-		public const string ERROR_EXCEPTION = "Een fout is opgetreden en afgehandeld! Zie Error log.";
-
-        System.Windows.Forms.TreeView treeView1;
-        System.Windows.Forms.ImageList imageListTreeView;
-        System.Windows.Forms.ToolStripSeparator toolStripSeparator8;
-        System.Windows.Forms.ToolStripMenuItem mnuRecentFiles;
-        System.Windows.Forms.ToolStripButton KWBGMember;
-        public System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabelMessages;
-
         /// <summary>
         /// This holds the status bit number for each sub node of the most recently added recipe
         /// node, by position. It is rebuilt on every AddRecipeNodeToTreeView call.

@@ -3,7 +3,6 @@ using System.Configuration.Assemblies;
 using System.IO.Compression;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.PowerPacks;
 
 namespace BROdeLuxe
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Data.Odbc;
-using BROWIN;
 using System.Collections.Generic;
 
 namespace BROdeLuxe
@@ -1223,7 +1222,6 @@ namespace BROdeLuxe
             // 
             this.tabSysParms.BackColor = System.Drawing.SystemColors.Control;
             this.tabSysParms.Controls.Add(this.grbSysParms);
-            this.tabSysParms.ImageKey = "(none)";
             this.tabSysParms.Location = new System.Drawing.Point(4, 22);
             this.tabSysParms.Name = "tabSysParms";
             this.tabSysParms.Padding = new System.Windows.Forms.Padding(3);

@@ -4,6 +4,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using System.IO;
+using System.Drawing;
 
 using BRO;
 
@@ -607,6 +608,560 @@ namespace BROdeLuxe
             dataGridView3.RowsDefaultCellStyle.BackColor = GlobalVars.RowColor;
             dataGridView3.AlternatingRowsDefaultCellStyle.BackColor = GlobalVars.AlternateRowColor;
         }
+        #endregion
+
+        #region Event Handlers
+
+        private void tabOptions_Click(object sender, EventArgs e)
+        {
+            Logger.LogEvent("   " + this.GetType().ToString() + ".tabOptions_Click fired.");
+
+            // The help pane follows the tab; the KWBG tab added by ShowKWBGTab has no help page.
+            ShowHelp(tabOptions.SelectedIndex);
+        }
+
+        private void btnOptions_Cancel_Click(object sender, EventArgs e)
+        {
+            Logger.LogEvent("   " + this.GetType().ToString() + " button " + btnOptions_Cancel.Text + " pressed.");
+
+            // Nothing is saved: the settings keep their stored values.
+            Close();
+        }
+
+        private void btnOptions_Reset_Click(object sender, EventArgs e)
+        {
+            Logger.LogEvent("   " + this.GetType().ToString() + " button " + btnOptions_Reset.Text + " pressed.");
+
+            try
+            {
+                // ResetOptions makes the first row of each grid the current one, and RowEnter then
+                // fills the default system parameters, brew water and brew master from that row (a
+                // grid already on its first row fires no RowEnter). Only the controls change; OK
+                // saves them.
+                ResetOptions();
+                toolStripStatusLabel1.Text = "Standaardinstellingen gezet. Met OK worden ze opgeslagen.";
+            }
+            catch (Exception ex)
+            {
+                Logger.LogEvent("   Error in fclsOptions.btnOptions_Reset_Click. See also Error log.");
+                Logger.LogError(ex.ToString());
+            }
+        }
+
+        private void btnOptions_ShowHide_Click(object sender, EventArgs e)
+        {
+            Logger.LogEvent("   " + this.GetType().ToString() + " button " + btnOptions_ShowHide.Text + " pressed.");
+            ShowHideHelpPanel();
+        }
+
+        /// <summary>
+        /// Hides or shows the help pane on the left of the form. The form narrows or widens by the
+        /// width of the pane, so the tabs keep their place and size.
+        /// </summary>
+        private void ShowHideHelpPanel()
+        {
+            Logger.LogEvent("   " + this.GetType().ToString() + ".ShowHideHelpPanel fired.");
+
+            int PanelWidth = splitContainer1.SplitterDistance + splitContainer1.SplitterWidth;
+
+            if (m_booShowPanel)
+            {
+                splitContainer1.Panel1Collapsed = true;
+                this.Width = this.Width - PanelWidth;
+                btnOptions_ShowHide.Text = "<<";
+                toolTip1.SetToolTip(btnOptions_ShowHide, "Toon Help");
+                m_booShowPanel = false;
+            }
+            else
+            {
+                this.Width = this.Width + PanelWidth;
+                splitContainer1.Panel1Collapsed = false;
+                btnOptions_ShowHide.Text = ">>";
+                toolTip1.SetToolTip(btnOptions_ShowHide, "Verberg Help");
+                m_booShowPanel = true;
+            }
+        }
+
+        private void btnLocationBRODB_Click(object sender, EventArgs e)
+        {
+            Logger.LogEvent("   " + this.GetType().ToString() + ".btnLocationBRODB_Click fired.");
+
+            // An empty string means no folder was chosen; the location then stays as it was.
+            string BackUpPath = SelectBackUpPath();
+            if (BackUpPath != "")
+            {
+                txtLocationBRODB.Text = BackUpPath;
+            }
+        }
+
+        private void btnLocationBROPDB_Click(object sender, EventArgs e)
+        {
+            Logger.LogEvent("   " + this.GetType().ToString() + ".btnLocationBROPDB_Click fired.");
+
+            string BackUpPath = SelectBackUpPath();
+            if (BackUpPath != "")
+            {
+                txtLocationBROPDB.Text = BackUpPath;
+            }
+        }
+
+        private void chbGeneral_Logging_CheckedChanged(object sender, EventArgs e)
+        {
+            ToggleCheckboxDeleteFileAtStart();
+        }
+
+        private void chbBackUpDataBaseAtStartUp_CheckedChanged(object sender, EventArgs e)
+        {
+            ToggleCheckboxMakeBackUpDataBaseAtStart();
+        }
+
+        private void chbBackUpPersonalRecipesDataBaseAtStartUp_CheckedChanged(object sender, EventArgs e)
+        {
+            ToggleCheckboxMakeBackUpPersonalRecipesDataBaseAtStart();
+        }
+
+        private void chbUseDefaultValueExtractionEfficiency_CheckedChanged(object sender, EventArgs e)
+        {
+            ToggleTextBoxDefaultValueExtractionEfficiency();
+        }
+
+        private void chbOpt0_EquipmentType_CheckedChanged(object sender, EventArgs e)
+        {
+            Logger.LogEvent("   " + this.GetType().ToString() + ".chbOpt0_EquipmentType_CheckedChanged fired.");
+
+            // A Speidel/GrainFather/BIAB system mashes in a malt pipe or bag inside the kettle, so
+            // the two volumes mean malt pipe and kettle and there is no separate boiling kettle.
+            if (chbOpt0_EquipmentType.Checked)
+            {
+                lblOpt0_VolumeMashKettle.Text = "Volume Moutkorf/zak (L):";
+                lblOpt0_Filterkuip.Text = "Volume Ketel (L):";
+                txtOpt0_VolumeBoilingKettle.Enabled = false;
+                lblOpt0_VolumeBoilingKettle.ForeColor = Color.Gray;
+                toolStripStatusLabel1.Text = "Type Speidel/Grainfather aktief.";
+            }
+            else
+            {
+                lblOpt0_VolumeMashKettle.Text = "Maischketel inhoud (L):";
+                lblOpt0_Filterkuip.Text = "Filterkuip inhoud (L):";
+                txtOpt0_VolumeBoilingKettle.Enabled = true;
+                lblOpt0_VolumeBoilingKettle.ForeColor = Color.Black;
+                toolStripStatusLabel1.Text = "Type Speidel/Grainfather passief.";
+            }
+        }
+
+        private void cmbDefault_Beerstyle_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            Logger.LogEvent("   " + this.GetType().ToString() + ".cmbDefault_Beerstyle_SelectedIndexChanged fired.");
+
+            // The recipe suggestions are listed per beer style of the chosen library, so they are
+            // listed again after OK. Filling the form from the settings is no change.
+            if (m_booStartUpDone)
+            {
+                m_RefreshRecipeSuggestion = true;
+            }
+        }
+
+        // The public library lists only the recipe types that are switched on, so a change of any
+        // of these five makes the list refresh after OK. Filling the form from the settings is no
+        // change.
+        private void chbShowRecipeType0_InPubLib_CheckedChanged(object sender, EventArgs e)
+        {
+            Logger.LogEvent("   " + this.GetType().ToString() + ".chbShowRecipeType0_InPubLib_CheckedChanged fired.");
+            if (m_booStartUpDone)
+            {
+                m_RefreshPublicLibrary = true;
+            }
+        }
+
+        private void chbShowRecipeType1_InPubLib_CheckedChanged(object sender, EventArgs e)
+        {
+            Logger.LogEvent("   " + this.GetType().ToString() + ".chbShowRecipeType1_InPubLib_CheckedChanged fired.");
+            if (m_booStartUpDone)
+            {
+                m_RefreshPublicLibrary = true;
+            }
+        }
+
+        private void chbShowRecipeType2_InPubLib_CheckedChanged(object sender, EventArgs e)
+        {
+            Logger.LogEvent("   " + this.GetType().ToString() + ".chbShowRecipeType2_InPubLib_CheckedChanged fired.");
+            if (m_booStartUpDone)
+            {
+                m_RefreshPublicLibrary = true;
+            }
+        }
+
+        private void chbShowRecipeType3_InPubLib_CheckedChanged(object sender, EventArgs e)
+        {
+            Logger.LogEvent("   " + this.GetType().ToString() + ".chbShowRecipeType3_InPubLib_CheckedChanged fired.");
+            if (m_booStartUpDone)
+            {
+                m_RefreshPublicLibrary = true;
+            }
+        }
+
+        private void chbShowRecipeType4_InPubLib_CheckedChanged(object sender, EventArgs e)
+        {
+            Logger.LogEvent("   " + this.GetType().ToString() + ".chbShowRecipeType4_InPubLib_CheckedChanged fired.");
+            if (m_booStartUpDone)
+            {
+                m_RefreshPublicLibrary = true;
+            }
+        }
+
+        /// <summary>
+        /// A picked water profile becomes the default brew water: its ID and place are shown below
+        /// the grid and saved by OK.
+        /// </summary>
+        private void dataGridView1_RowEnter(object sender, DataGridViewCellEventArgs e)
+        {
+            // While the constructor loads the grid, the default row selected there stays shown.
+            if (!m_booStartUpDone)
+                return;
+
+            Logger.LogEvent("   " + this.GetType().ToString() + ".dataGridView1_RowEnter fired.");
+
+            try
+            {
+                DataGridViewRow row = dataGridView1.Rows[e.RowIndex];
+
+                txtDB_ID.Text = row.Cells["ID"].Value.ToString();
+                txtDB_Location.Text = row.Cells["PLAATS"].Value.ToString();
+                toolStripStatusLabel1.Text = "Water profiel " + txtDB_Location.Text + " (ID " + txtDB_ID.Text + ") geselecteerd.";
+            }
+            catch (Exception ex)
+            {
+                Logger.LogEvent("   Error in fclsOptions.dataGridView1_RowEnter. See also Error log.");
+                Logger.LogError(ex.ToString());
+            }
+        }
+
+        /// <summary>
+        /// A picked brew installation becomes the default system parameters: its values fill the
+        /// fields of the tab, which OK saves.
+        /// </summary>
+        private void dataGridView2_RowEnter(object sender, DataGridViewCellEventArgs e)
+        {
+            // While the constructor loads the grid, the stored default system parameters stay shown.
+            if (!m_booStartUpDone)
+                return;
+
+            Logger.LogEvent("   " + this.GetType().ToString() + ".dataGridView2_RowEnter fired.");
+
+            try
+            {
+                DataGridViewRow row = dataGridView2.Rows[e.RowIndex];
+
+                txtSysParms_Description.Text = row.Cells["Description"].Value.ToString();
+                txtOpt0_VolumeMashKettle.Text = row.Cells["Volume_MashTun"].Value.ToString();
+                txtOpt0_Filterkuip.Text = row.Cells["Volume_FilterTun"].Value.ToString();
+                txtOpt0_VolumeBoilingKettle.Text = row.Cells["Volume_BoilingKettle"].Value.ToString();
+                txtOpt0_VolumeOnderFilterplaat.Text = row.Cells["Volume_UnderSheet"].Value.ToString();
+                txtOpt0_WaterToegevoegd.Text = row.Cells["Volume_WaterAdded"].Value.ToString();
+                txtOpt0_Evaporatie.Text = row.Cells["Evaporation"].Value.ToString();
+                txtOpt0_BrouwVerlies.Text = row.Cells["Loss"].Value.ToString();
+                txtOpt0_Remark.Text = row.Cells["Remark"].Value.ToString();
+                // As in the recipe's system parameters, only the text "1" is a
+                // Speidel/GrainFather/BIAB installation.
+                chbOpt0_EquipmentType.Checked = (row.Cells["EquipmentType"].Value.ToString() == "1");
+
+                toolStripStatusLabel1.Text = "Brouwsysteem " + txtSysParms_Description.Text + " geselecteerd.";
+            }
+            catch (Exception ex)
+            {
+                Logger.LogEvent("   Error in fclsOptions.dataGridView2_RowEnter. See also Error log.");
+                Logger.LogError(ex.ToString());
+            }
+        }
+
+        /// <summary>
+        /// A picked brewer becomes the default brew master: name and e-mail address are shown below
+        /// the grid and saved by OK.
+        /// </summary>
+        private void dataGridView3_RowEnter(object sender, DataGridViewCellEventArgs e)
+        {
+            // While the constructor loads the grid, the stored default brew master stays shown.
+            if (!m_booStartUpDone)
+                return;
+
+            Logger.LogEvent("   " + this.GetType().ToString() + ".dataGridView3_RowEnter fired.");
+
+            try
+            {
+                DataGridViewRow row = dataGridView3.Rows[e.RowIndex];
+
+                txtDB_NameDefaultBrewer.Text = row.Cells["Name"].Value.ToString();
+                txtDB_EmailAddressDefaultBrewer.Text = row.Cells["Email_Address"].Value.ToString();
+                toolStripStatusLabel1.Text = "Brouwmeester " + txtDB_NameDefaultBrewer.Text + " geselecteerd.";
+            }
+            catch (Exception ex)
+            {
+                Logger.LogEvent("   Error in fclsOptions.dataGridView3_RowEnter. See also Error log.");
+                Logger.LogError(ex.ToString());
+            }
+        }
+
+        // As in the recipe's system parameters form, a hover marks the grid as in use by the user,
+        // so RowEnter takes an entered row as the new default. Here the constructor has set the
+        // flag already when it ends.
+        private void dataGridView1_MouseHover(object sender, EventArgs e)
+        {
+            m_booStartUpDone = true;
+        }
+
+        private void dataGridView2_MouseHover(object sender, EventArgs e)
+        {
+            m_booStartUpDone = true;
+        }
+
+        private void dataGridView3_MouseHover(object sender, EventArgs e)
+        {
+            m_booStartUpDone = true;
+        }
+
+        private void pictureBox1_Click(object sender, EventArgs e)
+        {
+            Logger.LogEvent("   " + this.GetType().ToString() + ": picturebox " + pictureBox1.Name + " pressed.");
+            toolStripStatusLabel1.Text = "Help bestand wordt geopend op pagina " + GlobalVars.BRODELUXEHELP_OPTIONS.ToString();
+            BROdeLuxeHelp.OpenHelpFile(GlobalVars.BRODELUXEHELP_OPTIONS);
+        }
+
+        private void pictureBox1_MouseHover(object sender, EventArgs e)
+        {
+            Cursor.Current = Cursors.Hand;
+        }
+
+        private void pictureBox1_MouseMove(object sender, MouseEventArgs e)
+        {
+            // Cursor.Current is reset by the next mouse message, so it is set again on every move.
+            Cursor.Current = Cursors.Hand;
+        }
+
+        private void fclsOptions_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            Logger.LogEvent("<<<Options closed.");
+            GlobalVars.ClearMessageStatusBar = true;
+        }
+
+        #endregion
+
+        #region Key Press Handlers
+
+        // Numbers with a decimal point: only the digits, '.' and backspace get through. Setting
+        // KeyChar to '\0' drops the key; CheckInput tests the whole text again before OK saves it.
+        private void DecimalKeyPress(KeyPressEventArgs e)
+        {
+            if (e.KeyChar != 8)
+            {
+                if (e.KeyChar < '.' || e.KeyChar > '9' || e.KeyChar == '/')
+                {
+                    e.KeyChar = '\0';
+                }
+            }
+        }
+
+        // Whole numbers: only the digits and backspace get through.
+        private void DigitKeyPress(KeyPressEventArgs e)
+        {
+            if (e.KeyChar != 8)
+            {
+                if (e.KeyChar < '0' || e.KeyChar > '9')
+                {
+                    e.KeyChar = '\0';
+                }
+            }
+        }
+
+        // Folders: the characters that no Windows path may hold (? * " < > |) are dropped; ':' and
+        // '\' stay, as a path needs them.
+        private void PathKeyPress(KeyPressEventArgs e)
+        {
+            if (e.KeyChar != 8)
+            {
+                if (!System.Text.RegularExpressions.Regex.IsMatch(e.KeyChar.ToString(), @"[^?*""<>|]"))
+                {
+                    e.KeyChar = '\0';
+                }
+            }
+        }
+
+        private void txtCosts_1M3water_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            DecimalKeyPress(e);
+        }
+
+        private void txtCosts_1M3gas_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            DecimalKeyPress(e);
+        }
+
+        private void txtCosts_1kWh_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            DecimalKeyPress(e);
+        }
+
+        private void txtMaxLogFileSizeInMB_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            DecimalKeyPress(e);
+        }
+
+        private void txtNumberOfFiles_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            DigitKeyPress(e);
+        }
+
+        private void txtLocationBRODB_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            PathKeyPress(e);
+        }
+
+        private void txtLocationBROPDB_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            PathKeyPress(e);
+        }
+
+        private void txtDefaultValueExtractionEfficiency_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            DecimalKeyPress(e);
+        }
+
+        private void txtDefaultMaximumAmountBrewSalt_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            DecimalKeyPress(e);
+        }
+
+        private void txtOpt0_Remark_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            // As for the note of the recipe's system parameters: reject ":", backslash and more.
+            if (e.KeyChar != 8)
+            {
+                if (!System.Text.RegularExpressions.Regex.IsMatch(e.KeyChar.ToString(), @"[^?:\\/:*?\'""<>|]"))
+                {
+                    e.KeyChar = '\0';
+                }
+            }
+        }
+
+        private void txtOpt0_VolumeMashKettle_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            DecimalKeyPress(e);
+        }
+
+        private void txtOpt0_Filterkuip_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            DecimalKeyPress(e);
+        }
+
+        private void txtOpt0_VolumeBoilingKettle_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            DecimalKeyPress(e);
+        }
+
+        private void txtOpt0_VolumeOnderFilterplaat_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            DecimalKeyPress(e);
+        }
+
+        private void txtOpt0_WaterToegevoegd_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            DecimalKeyPress(e);
+        }
+
+        private void txtOpt0_Evaporatie_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            DecimalKeyPress(e);
+        }
+
+        private void txtOpt0_BrouwVerlies_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            DecimalKeyPress(e);
+        }
+
+        private void txtPortNumber_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            DigitKeyPress(e);
+        }
+
+        #endregion
+
+        #region GroupBox Paint
+
+        /// <summary>
+        /// Draws the border of a group box in the shared GlobalVars.BorderGroupBox colour, as the
+        /// other forms do. The top line at y = 8 runs through the caption and leaves a gap for it,
+        /// from x = 7 to 8 + the caption width.
+        /// </summary>
+        private void DrawGroupBoxBorder(GroupBox groupBox, PaintEventArgs e)
+        {
+            SizeF sizeText = e.Graphics.MeasureString(groupBox.Text, groupBox.Font);
+            int BoxWidth = groupBox.Width;
+            int BoxHeight = groupBox.Height;
+
+            using (Pen p = new Pen(GlobalVars.BorderGroupBox, 1))
+            {
+                e.Graphics.DrawLine(p, 0, 8, 0, BoxHeight - 2);
+                e.Graphics.DrawLine(p, 0, 8, 7, 8);
+                e.Graphics.DrawLine(p, 8f + sizeText.Width, 8, BoxWidth - 2, 8);
+                e.Graphics.DrawLine(p, BoxWidth - 1, 8, BoxWidth - 1, BoxHeight - 2);
+                e.Graphics.DrawLine(p, BoxWidth - 1, BoxHeight - 2, 0, BoxHeight - 2);
+            }
+        }
+
+        private void grbGeneral_Paint(object sender, PaintEventArgs e)
+        {
+            DrawGroupBoxBorder(grbGeneral, e);
+        }
+
+        private void grbBestanden_Paint(object sender, PaintEventArgs e)
+        {
+            DrawGroupBoxBorder(grbBestanden, e);
+        }
+
+        private void groupBox1_Paint(object sender, PaintEventArgs e)
+        {
+            DrawGroupBoxBorder(groupBox1, e);
+        }
+
+        private void groupBox2_Paint(object sender, PaintEventArgs e)
+        {
+            DrawGroupBoxBorder(groupBox2, e);
+        }
+
+        private void grbRecipes_Paint(object sender, PaintEventArgs e)
+        {
+            DrawGroupBoxBorder(grbRecipes, e);
+        }
+
+        private void grbSysParms_Paint(object sender, PaintEventArgs e)
+        {
+            DrawGroupBoxBorder(grbSysParms, e);
+        }
+
+        private void grbWater_Paint(object sender, PaintEventArgs e)
+        {
+            DrawGroupBoxBorder(grbWater, e);
+        }
+
+        private void grpBrewers_Paint(object sender, PaintEventArgs e)
+        {
+            DrawGroupBoxBorder(grpBrewers, e);
+        }
+
+        private void grbGMail_FTP_Paint(object sender, PaintEventArgs e)
+        {
+            DrawGroupBoxBorder(grbGMail_FTP, e);
+        }
+
+        private void grbFTPSettings_Paint(object sender, PaintEventArgs e)
+        {
+            DrawGroupBoxBorder(grbFTPSettings, e);
+        }
+
+        private void grbSe_SMTPSettings_Paint(object sender, PaintEventArgs e)
+        {
+            DrawGroupBoxBorder(grbSe_SMTPSettings, e);
+        }
+
         #endregion
 
 
