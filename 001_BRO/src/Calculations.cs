@@ -17,7 +17,7 @@ namespace BRO
         public static Recipe CalculateRecipe(Recipe R)
         {
             //Model constants can be overridden by the ini file next to the library
-            string strIniFile = BROdeLuxeEngineInformation.GetApplicationPath().Replace(".dll", ".ini");
+            string strIniFile = BrimeBexEngineInformation.GetApplicationPath().Replace(".dll", ".ini");
             // Model constants are overridden only when the ini file exists. The three keys are
             // read in order, so if a later key fails to convert, the earlier overrides stay in
             // effect and the error is only logged.
@@ -255,11 +255,11 @@ namespace BRO
                     }
                     else
                     {
-                        // The logarithm below is evaluated only when this ratio is positive. In
+                        // The logarithm below is evaluated only when its argument is positive. In
                         // the other branch the wort after sparging becomes zero and the sparge
                         // water keeps whatever value it already had.
                         if (((0.9166666666666666 * Conversions.Convert_SG_Conc(mwSG))) /
-                            ((Conversions.Convert_Plato_Conc(R.RecipeSparge.SpargeTillDegreePlato) - 0.08333333333333333 * Conversions.Convert_SG_Conc(mwSG) - 1)) > 0)
+                            ((Conversions.Convert_Plato_Conc(R.RecipeSparge.SpargeTillDegreePlato) - 0.08333333333333333 * Conversions.Convert_SG_Conc(mwSG))) - 1 > 0)
                         {
                             R.RecipeResults.E_WortNaSpoelen = BROConstants.C_D * Math.Log(((0.9166666666666666 * Conversions.Convert_SG_Conc(mwSG))) /
                                 ((Conversions.Convert_Plato_Conc(R.RecipeSparge.SpargeTillDegreePlato) - 0.08333333333333333 * Conversions.Convert_SG_Conc(mwSG))) - 1) + dblCTemp;
@@ -319,7 +319,7 @@ namespace BRO
                             // sugar collected exceeds what split i needs. The last split gets the
                             // remainder. If the sugar is never exceeded, the transition values
                             // keep their previous contents.
-                            for (int j = 0; (j <= Convert.ToInt32(R.RecipeResults.E_WortNaSpoelen + R.RecipeResults.E_VrijHoofdWort + 1)) & !bEx; j++)
+                            for (int j = 0; (j < Convert.ToInt32(R.RecipeResults.E_WortNaSpoelen + R.RecipeResults.E_VrijHoofdWort + 1)) & !bEx; j++)
                             {
                                 dblTemp = Math.Exp((j - BROConstants.C_C) / (-BROConstants.C_D)) + 1;
                                 dblTemp = dblTemp / (1 + Math.Exp(BROConstants.C_C / BROConstants.C_D));

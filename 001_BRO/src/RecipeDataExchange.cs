@@ -56,7 +56,7 @@ namespace BRO
                 else writer.WriteElementString("BREWER", "?");
                 // From the second brewer on, each name is followed by ";". Three brewers A, B and
                 // C give BREWER "A" and ASST_BREWER "B;C;". On import the string is split on ';',
-                // and the trailing separator yields one extra empty name.
+                // and empty names are skipped.
                 if (R.RecipeGeneral.Brewers.Count > 1) //if their are more brewers, the names will be seperated by ";"
                 {
                     string nBrewers = "";
@@ -538,7 +538,7 @@ namespace BRO
             if (GetInnerTextXMLSingleNode(xDoc, "//RECIPES/RECIPE/ASST_BREWER") != null || GetInnerTextXMLSingleNode(xDoc, "//RECIPES/RECIPE/BREWER") != "")
             {
                 string RecipeAssistent = GetInnerTextXMLSingleNode(xDoc, "//RECIPES/RECIPE/ASST_BREWER");
-                string[] Brewer = RecipeAssistent.Split(';');
+                string[] Brewer = RecipeAssistent.Split(new char[] { ';' }, StringSplitOptions.RemoveEmptyEntries);
                 foreach (string b in Brewer)
                     Brewers.Add(new BROBrewer(b, ""));
             }
@@ -547,22 +547,22 @@ namespace BRO
 		    //for now only 1 beer style
 		    R.BeerStyles.Add(BeerStyle.NewBeerStyle());
 		    // A missing style number yields -1 from the "NUMBER" sentinel.
-		    R.BeerStyles[0].Category_Number = Convert.ToInt32(GetInnerTextXMLSingleNode(xDoc, "//RECIPES/STYLE/CATEGORY_NUMBER", "NUMBER"));
-		    R.BeerStyles[0].Style_Letter = GetInnerTextXMLSingleNode(xDoc, "//RECIPES/STYLE/STYLE_LETTER", "TEXT");
-		    R.BeerStyles[0].Style_Guide = GetInnerTextXMLSingleNode(xDoc, "//RECIPES/STYLE/STYLE_GUIDE", "TEXT");
-		    R.BeerStyles[0].Type = GetInnerTextXMLSingleNode(xDoc, "//RECIPES/STYLE/TYPE", "TEXT");
-		    R.BeerStyles[0].OG_MIN = Convert.ToDouble(GetInnerTextXMLSingleNode(xDoc, "//RECIPES/STYLE/OG_MIN", "NUMBER"));
-		    R.BeerStyles[0].OG_MAX = Convert.ToDouble(GetInnerTextXMLSingleNode(xDoc, "//RECIPES/STYLE/OG_MAX", "NUMBER"));
-		    R.BeerStyles[0].FG_MIN = Convert.ToDouble(GetInnerTextXMLSingleNode(xDoc, "//RECIPES/STYLE/FG_MIN", "NUMBER"));
-		    R.BeerStyles[0].FG_MAX = Convert.ToDouble(GetInnerTextXMLSingleNode(xDoc, "//RECIPES/STYLE/FG_MAX", "NUMBER"));
-		    R.BeerStyles[0].IBU_MIN = Convert.ToDouble(GetInnerTextXMLSingleNode(xDoc, "//RECIPES/STYLE/IBU_MIN", "NUMBER"));
-		    R.BeerStyles[0].IBU_MAX = Convert.ToDouble(GetInnerTextXMLSingleNode(xDoc, "//RECIPES/STYLE/IBU_MAX", "NUMBER"));
-		    R.BeerStyles[0].COLOR_MIN = Convert.ToDouble(GetInnerTextXMLSingleNode(xDoc, "//RECIPES/STYLE/COLOR_MIN", "NUMBER"));
-		    R.BeerStyles[0].COLOR_MAX = Convert.ToDouble(GetInnerTextXMLSingleNode(xDoc, "//RECIPES/STYLE/COLOR_MAX", "NUMBER"));
-		    R.BeerStyles[0].CARB_MIN = Convert.ToDouble(GetInnerTextXMLSingleNode(xDoc, "//RECIPES/STYLE/CARB_MIN", "NUMBER"));
-		    R.BeerStyles[0].CARB_MAX = Convert.ToDouble(GetInnerTextXMLSingleNode(xDoc, "//RECIPES/STYLE/CARB_MAX", "NUMBER"));
-		    R.BeerStyles[0].ABV_MIN = Convert.ToDouble(GetInnerTextXMLSingleNode(xDoc, "//RECIPES/STYLE/ABV_MIN", "NUMBER"));
-		    R.BeerStyles[0].ABV_MAX = Convert.ToDouble(GetInnerTextXMLSingleNode(xDoc, "//RECIPES/STYLE/ABV_MAX", "NUMBER"));
+		    R.BeerStyles[0].Category_Number = Convert.ToInt32(GetInnerTextXMLSingleNode(xDoc, "//RECIPES/RECIPE/STYLE/CATEGORY_NUMBER", "NUMBER"));
+		    R.BeerStyles[0].Style_Letter = GetInnerTextXMLSingleNode(xDoc, "//RECIPES/RECIPE/STYLE/STYLE_LETTER", "TEXT");
+		    R.BeerStyles[0].Style_Guide = GetInnerTextXMLSingleNode(xDoc, "//RECIPES/RECIPE/STYLE/STYLE_GUIDE", "TEXT");
+		    R.BeerStyles[0].Type = GetInnerTextXMLSingleNode(xDoc, "//RECIPES/RECIPE/STYLE/TYPE", "TEXT");
+		    R.BeerStyles[0].OG_MIN = Convert.ToDouble(GetInnerTextXMLSingleNode(xDoc, "//RECIPES/RECIPE/STYLE/OG_MIN", "NUMBER"));
+		    R.BeerStyles[0].OG_MAX = Convert.ToDouble(GetInnerTextXMLSingleNode(xDoc, "//RECIPES/RECIPE/STYLE/OG_MAX", "NUMBER"));
+		    R.BeerStyles[0].FG_MIN = Convert.ToDouble(GetInnerTextXMLSingleNode(xDoc, "//RECIPES/RECIPE/STYLE/FG_MIN", "NUMBER"));
+		    R.BeerStyles[0].FG_MAX = Convert.ToDouble(GetInnerTextXMLSingleNode(xDoc, "//RECIPES/RECIPE/STYLE/FG_MAX", "NUMBER"));
+		    R.BeerStyles[0].IBU_MIN = Convert.ToDouble(GetInnerTextXMLSingleNode(xDoc, "//RECIPES/RECIPE/STYLE/IBU_MIN", "NUMBER"));
+		    R.BeerStyles[0].IBU_MAX = Convert.ToDouble(GetInnerTextXMLSingleNode(xDoc, "//RECIPES/RECIPE/STYLE/IBU_MAX", "NUMBER"));
+		    R.BeerStyles[0].COLOR_MIN = Convert.ToDouble(GetInnerTextXMLSingleNode(xDoc, "//RECIPES/RECIPE/STYLE/COLOR_MIN", "NUMBER"));
+		    R.BeerStyles[0].COLOR_MAX = Convert.ToDouble(GetInnerTextXMLSingleNode(xDoc, "//RECIPES/RECIPE/STYLE/COLOR_MAX", "NUMBER"));
+		    R.BeerStyles[0].CARB_MIN = Convert.ToDouble(GetInnerTextXMLSingleNode(xDoc, "//RECIPES/RECIPE/STYLE/CARB_MIN", "NUMBER"));
+		    R.BeerStyles[0].CARB_MAX = Convert.ToDouble(GetInnerTextXMLSingleNode(xDoc, "//RECIPES/RECIPE/STYLE/CARB_MAX", "NUMBER"));
+		    R.BeerStyles[0].ABV_MIN = Convert.ToDouble(GetInnerTextXMLSingleNode(xDoc, "//RECIPES/RECIPE/STYLE/ABV_MIN", "NUMBER"));
+		    R.BeerStyles[0].ABV_MAX = Convert.ToDouble(GetInnerTextXMLSingleNode(xDoc, "//RECIPES/RECIPE/STYLE/ABV_MAX", "NUMBER"));
 
 
             //BROGeneral
@@ -1329,8 +1329,7 @@ namespace BRO
                 // Hops are grouped by their Order value, so a hop's split comes only from Order.
                 Hops = R.Hops.Where(HPS => HPS.Order == s).ToList();
                 // AROMA, DRY HOP and HOPBED share the aroma section. The comparisons are
-                // case-sensitive, so only the upper-case use strings are saved. BOIL hops fall
-                // into neither group.
+                // case-sensitive, so only the upper-case use strings are saved.
                 Recipe.IniWriteValue(TableChoice, "Aantal", Hops.FindAll(AH => (AH.Usage == "AROMA") || (AH.Usage == "DRY HOP") || (AH.Usage == "HOPBED")).Count.ToString()); //Aroma, Dry Hop, Hopbed
                 List<Hop> AromaHops = new List<Hop>();
                 AromaHops = Hops.FindAll(AH => (AH.Usage == "AROMA") || (AH.Usage == "DRY HOP") || (AH.Usage == "HOPBED")).ToList();
@@ -1356,10 +1355,10 @@ namespace BRO
                 }
                 if (s == 0) TableChoice = "Bitterhop";
                 if (s == 1) TableChoice = "Bitterhop2";
-                // BITTER and FIRST WORT hops share the bitter section.
-                Recipe.IniWriteValue(TableChoice, "Aantal", Hops.FindAll(BH => BH.Usage == "BITTER" || BH.Usage == "FIRST WORT").Count.ToString()); //bitter, first wort
+                // BITTER, BOIL and FIRST WORT hops share the bitter section.
+                Recipe.IniWriteValue(TableChoice, "Aantal", Hops.FindAll(BH => BH.Usage == "BITTER" || BH.Usage == "BOIL" || BH.Usage == "FIRST WORT").Count.ToString()); //bitter, first wort
                 List<Hop> BitterHops = new List<Hop>();
-                BitterHops = Hops.FindAll(BH => BH.Usage == "BITTER" || BH.Usage == "FIRST WORT").ToList();
+                BitterHops = Hops.FindAll(BH => BH.Usage == "BITTER" || BH.Usage == "BOIL" || BH.Usage == "FIRST WORT").ToList();
                 i = 1;
                 foreach (Hop H in BitterHops)
                 {
@@ -1954,12 +1953,11 @@ namespace BRO
                     Recipe.IniWriteValue("Aromahop_" + s.ToString(), "HopStorageFactor" + i.ToString(), H.HopStorageFactor.ToString());
                     i++;
                 }
-                // The bitter count covers BITTER and FIRST WORT. BITTER hops are written from 1
-                // and first-wort hops continue the numbering. BOIL hops are counted in neither
-                // section.
-                Recipe.IniWriteValue("Bitterhop_" + s.ToString(), "Aantal", Hops.FindAll(BH => BH.Usage == "BITTER" || BH.Usage == "FIRST WORT").Count.ToString()); //bitter, first wort
+                // The bitter count covers BITTER, BOIL and FIRST WORT. BITTER and BOIL hops are
+                // written from 1 and first-wort hops continue the numbering.
+                Recipe.IniWriteValue("Bitterhop_" + s.ToString(), "Aantal", Hops.FindAll(BH => BH.Usage == "BITTER" || BH.Usage == "BOIL" || BH.Usage == "FIRST WORT").Count.ToString()); //bitter, first wort
                 List<Hop> BitterHops = new List<Hop>();
-                BitterHops = Hops.FindAll(BH => BH.Usage == "BITTER").ToList();
+                BitterHops = Hops.FindAll(BH => BH.Usage == "BITTER" || BH.Usage == "BOIL").ToList();
                 i = 1;
                 foreach (Hop H in BitterHops)
                 {
