@@ -144,6 +144,14 @@ namespace BROdeLuxe
     public class BROdeLuxeHelp
     {
         /// <summary>
+        /// Pages in the help file BROdeLuxe2_Help.pdf, named after the window they describe.
+        /// </summary>
+        public enum HelpTopics
+        {
+            fclsRecipeSystemParameters = 33
+        }
+
+        /// <summary>
         /// Start the pdf viewer to open a pdf-document.
         /// </summary>
         public static bool OpenPDFFile(string FullFilePathDocumentToOpen)

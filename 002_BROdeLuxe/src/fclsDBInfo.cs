@@ -72,7 +72,7 @@ public class fclsDBInfo : Form
     {
         this.InitializeComponent();
         BROdeLuxe.Logger.LogEvent(">>>Data Base Info opened.");
-        Cursor.Current = Cursors.WaitCursor;
+        System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
         SetbackGroundColor();
         // The loaders run synchronously on the UI thread, so the wait cursor covers all of them.
         // The three grid loaders share one connection, adapter and DataSet. Each one opens and
@@ -85,7 +85,7 @@ public class fclsDBInfo : Form
         BROdeLuxe.DataGridStyle.DefaultCellFontStyle(dataGridView1);
         AlternateRowBackColors();
         SetToolTipText();
-        Cursor.Current = Cursors.Default;
+        System.Windows.Forms.Cursor.Current = Cursors.Default;
         // The same final message is written to both the main form's status bar and this form's
         // own.
         BROdeLuxe.fclsBROMain.frmBROMain.toolStripStatusLabelMessages.Text = "DBInfo geladen.";
