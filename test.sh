@@ -12,6 +12,8 @@ runner=$out/xunit.console.exe
 rm -f "$out/TestResults.xml"
 run="mono $runner $out/BROdeLuxe.Tests.dll -noappdomain -xml $out/TestResults.xml"
 export MONO_IOMAP=all
+# The tests write the registry and the user settings: a home of their own keeps the user's apart.
+export HOME=$(mktemp -d)
 if [ -z "${DISPLAY:-}" ]; then
   xvfb-run -a -s "-screen 0 1280x1024x24" $run || true
 else
