@@ -301,9 +301,9 @@ namespace Brewing.Transforms
                     xWriter.WriteElementStringFullEnd("VERSION", "1");
                     xWriter.WriteElementStringFullEnd("TYPE", LookUpMashStepType(proMashRecipe.Mash.steps[x]));
                     xWriter.WriteElementStringFullEnd("INFUSE_AMOUNT", proMashRecipe.Mash.steps[x].InfuseAmount);
-                    // For step type 3 the ratio field is written as a decoction amount, and for
-                    // every other type as a water-to-grain ratio.
-                    if (proMashRecipe.Mash.steps[x].Type == 3)
+                    // For a decoction step (type 2, as in LookUpMashStepType) the ratio field is
+                    // written as a decoction amount, and for every other type as a water-to-grain ratio.
+                    if (proMashRecipe.Mash.steps[x].Type == 2)
                     {
                         xWriter.WriteElementStringFullEnd("DECOCTION_AMT", proMashRecipe.Mash.steps[x].InfuseRatio);
                     }
