@@ -86,7 +86,7 @@ namespace BROdeLuxe
         /// </summary>
         public static TextBox AddText(Form F, string Text, int Rows)
         {
-            TextBox txt = new TextBox { Text = Text, Location = new Point(12, 12), Size = new Size(393, Rows * 30 - 6), Multiline = true, ReadOnly = true, ScrollBars = ScrollBars.Vertical };
+            TextBox txt = new TextBox { Text = Text, Location = new Point(12, 12), Size = new Size(393, Rows * 30 - 6), Multiline = true, ReadOnly = true, ScrollBars = ScrollBars.Vertical, TabStop = false };
             F.Controls.Add(txt);
             return txt;
         }

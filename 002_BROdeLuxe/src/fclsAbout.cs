@@ -11,7 +11,7 @@ namespace BROdeLuxe
     {
         public fclsAbout()
         {
-            ToolWindowLayout.Prepare(this, "Info", 6);
+            ToolWindowLayout.Prepare(this, "Info", 8);
             ToolWindowLayout.AddText(this,
                 BROdeLuxeInformation.GetAssemblyName() + " " + BROdeLuxeInformation.GetApplicationVersion() + Environment.NewLine +
                 "Bestandsversie: " + BROdeLuxeInformation.GetFileVersion(BROdeLuxeInformation.GetApplicationPath()) + Environment.NewLine +
@@ -19,8 +19,8 @@ namespace BROdeLuxe
                 "BROdeLuxe Engine: " + BRO.BrimeBexEngineInformation.GetAssemblyName() + Environment.NewLine +
                 "BROdeLuxe Engine Rev.: " + BRO.BrimeBexEngineInformation.GetAssemblyVersion() + Environment.NewLine +
                 "Bestandsversie Engine: " + BRO.BrimeBexEngineInformation.GetFileVersion() + Environment.NewLine +
-                "Locatie Engine: " + BRO.BrimeBexEngineInformation.GetApplicationPath(), 5);
-            ToolWindowLayout.AddButton(this, "&Afsluiten", 5, 1, (sender, e) => this.Close());
+                "Locatie Engine: " + BRO.BrimeBexEngineInformation.GetApplicationPath(), 7);
+            ToolWindowLayout.AddButton(this, "&Afsluiten", 7, 1, (sender, e) => this.Close());
         }
     }
 }
