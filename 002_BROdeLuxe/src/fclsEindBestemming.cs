@@ -35,7 +35,7 @@ namespace BROdeLuxe
                 ToolWindowLayout.AddField(this, "Geschatte kooktijd (min)", 5, true).Text = Calculations.BoilingTimeBasedOnEvaporation(R).ToString("0");
             }
             txtEB_Litres = ToolWindowLayout.AddField(this, "Verzameld wort (L)", 6);
-            txtEB_Plato = ToolWindowLayout.AddField(this, "Uitloop volgens spoelcurve (°Plato)", 7, true);
+            txtEB_Plato = ToolWindowLayout.AddField(this, "Uitloop spoelcurve (°Plato)", 7, true);
             ToolWindowLayout.AddButton(this, "&Bereken", 8, 0, btnEB_Calculate_Click);
             ToolWindowLayout.AddButton(this, "&Afsluiten", 8, 1, (sender, e) => this.Close());
         }

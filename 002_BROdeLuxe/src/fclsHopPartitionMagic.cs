@@ -18,7 +18,8 @@ namespace BROdeLuxe
         public fclsHopPartitionMagic()
         {
             toolStripStatusLabel1 = ToolWindowLayout.Prepare(this, "Hop Partition Magic " + GlobalVars.Recipes[GlobalVars.RecipeIndex].RecipeGeneral.BeerName, 9);
-            dgvHPM_Hops = new DataGridView { Location = new System.Drawing.Point(12, 12), Size = new System.Drawing.Size(393, 234), AllowUserToAddRows = false, AllowUserToDeleteRows = false, RowHeadersVisible = false, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill };
+            dgvHPM_Hops = new DataGridView { Location = new System.Drawing.Point(12, 12), Size = new System.Drawing.Size(593, 234), AllowUserToAddRows = false, AllowUserToDeleteRows = false, RowHeadersVisible = false, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill };
+            this.ClientSize = new System.Drawing.Size(617, this.ClientSize.Height);
             foreach (string Column in new string[] { "Deel", "Hop", "Gebruik", "Alfazuur (%)", "Kooktijd (min)", "% Bitterheid", "Gram" })
             {
                 dgvHPM_Hops.Columns.Add(Column, Column);
