@@ -1,15 +1,14 @@
-using System.Windows.Forms;
-
 namespace BROdeLuxe
 {
     /// <summary>
-    /// Window "Brouwinstallaties", opened by the main form's database menu (mnuDB_BrewEquipment).
+    /// Window "Brouwinstallaties", opened by the main form's database menu (mnuDB_BrewEquipment);
+    /// it maintains table bro_brewequipments.
     /// </summary>
-    public partial class fclsDBBrewEquipment : Form
+    public partial class fclsDBBrewEquipment : fclsDBTable
     {
         public fclsDBBrewEquipment()
+            : base("Brouwinstallaties", GlobalVars.BROdeLuxeConnectionString, "bro_brewequipments", "Description")
         {
-            this.Text = "Brouwinstallaties";
         }
     }
 }

@@ -1,15 +1,14 @@
-using System.Windows.Forms;
-
 namespace BROdeLuxe
 {
     /// <summary>
-    /// Window "Afwijkingen", opened by the main form's database menu (mnuDBDeviations).
+    /// Window "Afwijkingen", opened by the main form's database menu (mnuDBDeviations);
+    /// it maintains table bro_deviations.
     /// </summary>
-    public partial class fclsDBDeviations : Form
+    public partial class fclsDBDeviations : fclsDBTable
     {
         public fclsDBDeviations()
+            : base("Afwijkingen", GlobalVars.BROdeLuxeConnectionString, "bro_deviations", "Afwijking")
         {
-            this.Text = "Afwijkingen";
         }
     }
 }

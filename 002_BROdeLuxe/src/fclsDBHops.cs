@@ -1,15 +1,14 @@
-using System.Windows.Forms;
-
 namespace BROdeLuxe
 {
     /// <summary>
-    /// Window "Hoppen", opened by the main form's database menu (mnuDB_Hops).
+    /// Window "Hoppen", opened by the main form's database menu (mnuDB_Hops);
+    /// it maintains table bro_hops.
     /// </summary>
-    public partial class fclsDBHops : Form
+    public partial class fclsDBHops : fclsDBTable
     {
         public fclsDBHops()
+            : base("Hoppen", GlobalVars.BROdeLuxeConnectionString, "bro_hops", "HOPNAAM")
         {
-            this.Text = "Hoppen";
         }
     }
 }

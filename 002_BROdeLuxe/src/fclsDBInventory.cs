@@ -1,15 +1,14 @@
-using System.Windows.Forms;
-
 namespace BROdeLuxe
 {
     /// <summary>
-    /// Window "Voorraad", opened by the main form's database menu (mnuDB_Inventory).
+    /// Window "Voorraad", opened by the main form's database menu (mnuDB_Inventory);
+    /// it maintains table bro_inventory.
     /// </summary>
-    public partial class fclsDBInventory : Form
+    public partial class fclsDBInventory : fclsDBTable
     {
         public fclsDBInventory()
+            : base("Voorraad", GlobalVars.BROdeLuxeConnectionString, "bro_inventory", "Description")
         {
-            this.Text = "Voorraad";
         }
     }
 }

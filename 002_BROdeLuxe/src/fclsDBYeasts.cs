@@ -1,15 +1,14 @@
-using System.Windows.Forms;
-
 namespace BROdeLuxe
 {
     /// <summary>
-    /// Window "Gisten", opened by the main form's database menu (mnuDB_Yeasts).
+    /// Window "Gisten", opened by the main form's database menu (mnuDB_Yeasts);
+    /// it maintains table bro_yeasts.
     /// </summary>
-    public partial class fclsDBYeasts : Form
+    public partial class fclsDBYeasts : fclsDBTable
     {
         public fclsDBYeasts()
+            : base("Gisten", GlobalVars.BROdeLuxeConnectionString, "bro_yeasts", "GISTNAAM")
         {
-            this.Text = "Gisten";
         }
     }
 }
