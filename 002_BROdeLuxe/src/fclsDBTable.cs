@@ -116,8 +116,8 @@ namespace BROdeLuxe
                 string strColumn = m_dtTable.Columns[i].ColumnName;
 
                 Label lblField = new Label();
+                lblField.AutoSize = true;
                 lblField.Location = new Point(5 + (i % 2) * 320, 8 + (i / 2) * 27);
-                lblField.Size = new Size(135, 15);
                 lblField.Text = strColumn + ":";
 
                 TextBox txtField = new TextBox();
@@ -235,13 +235,9 @@ namespace BROdeLuxe
         {
             Logger.LogEvent("   " + this.GetType().ToString() + ".btnDB_Add_Click fired.");
 
+            // Do not update, check and correct input first!
             if (CheckInput() == false)
-            {
-                // Do not update, check and correct input first!
-                toolStripStatusLabel1.Text = "Controleer invoer!";
-                Logger.LogEvent("   Add record not performed.");
                 return;
-            }
             try
             {
                 toolStripStatusLabel1.Text = "";
@@ -253,25 +249,11 @@ namespace BROdeLuxe
                 }
                 else
                 {
-                    m_cnADONetConnection.Open();
-
                     string strQuery = "INSERT INTO " + m_Table + " ([" + string.Join("], [", m_Columns) + "]) " +
                         "VALUES (@" + string.Join(", @", m_Columns) + ")";
-                    OleDbCommand cmdQuery = new OleDbCommand(strQuery, m_cnADONetConnection);
-                    AddParameters(cmdQuery, m_Columns);
-
-                    // Execute the query and close the database connection
-                    cmdQuery.ExecuteNonQuery();
-                    m_cnADONetConnection.Close();
-
-                    DataBaseFunctions.AddEntryToDBAuditTrail(m_Table, "New Record added.");
-                    DataBaseFunctions.BROTableChanged(m_Table);
-
-                    Logger.LogEvent("   Record " + Field(m_NameColumns[0]).Text + " succesfully added.");
-
                     // The new row has the highest ID, so it is the last one
-                    UpdateDataGridView(m_dtTable.Rows.Count);
-                    toolStripStatusLabel1.Text = "Record " + Field(m_NameColumns[0]).Text + " succesvol toegevoegd.";
+                    if (ChangeTable(strQuery, m_Columns, "New Record added.", m_dtTable.Rows.Count))
+                        toolStripStatusLabel1.Text = "Record " + Field(m_NameColumns[0]).Text + " succesvol toegevoegd.";
                 }
             }
             catch (Exception ex)
@@ -291,49 +273,18 @@ namespace BROdeLuxe
         {
             Logger.LogEvent("   " + this.GetType().ToString() + ".btnDB_Update_Click fired.");
 
+            // Do not update, check and correct input first!
             if (CheckInput() == false)
-            {
-                // Do not update, check and correct input first!
-                toolStripStatusLabel1.Text = "Controleer invoer!";
-                Logger.LogEvent("   Update record not performed.");
                 return;
-            }
-            try
-            {
-                toolStripStatusLabel1.Text = "";
-                m_cnADONetConnection.ConnectionString = m_ConnectionString;
-                m_cnADONetConnection.Open();
+            toolStripStatusLabel1.Text = "";
+            string strQuery = "UPDATE " + m_Table + " SET ";
+            foreach (string strColumn in m_Columns)
+                strQuery += "[" + strColumn + "]=@" + strColumn + ", ";
+            strQuery = strQuery.Substring(0, strQuery.Length - 2) + " WHERE ID=@ID";
 
-                string strQuery = "UPDATE " + m_Table + " SET ";
-                foreach (string strColumn in m_Columns)
-                    strQuery += "[" + strColumn + "]=@" + strColumn + ", ";
-                strQuery = strQuery.Substring(0, strQuery.Length - 2) + " WHERE ID=@ID";
-
-                OleDbCommand cmdQuery = new OleDbCommand(strQuery, m_cnADONetConnection);
-                AddParameters(cmdQuery, m_Columns);
-                // Parameters are bound by position: @ID comes last, as in the SQL
-                cmdQuery.Parameters.AddWithValue("@ID", Field("ID").Text);
-
-                // Execute the query and close the database connection
-                cmdQuery.ExecuteNonQuery();
-                m_cnADONetConnection.Close();
-
-                DataBaseFunctions.AddEntryToDBAuditTrail(m_Table, "Record ID# " + Field("ID").Text + " updated.");
-                DataBaseFunctions.BROTableChanged(m_Table);
-
-                Logger.LogEvent("   Record " + Field(m_NameColumns[0]).Text + " succesfully updated.");
-
-                // Select previous selected row
-                UpdateDataGridView(dataGridView1.CurrentCell == null ? 0 : dataGridView1.CurrentCell.RowIndex);
+            // Select previous selected row
+            if (ChangeTable(strQuery, m_Columns, "Record ID# " + Field("ID").Text + " updated.", dataGridView1.CurrentCell == null ? 0 : dataGridView1.CurrentCell.RowIndex))
                 toolStripStatusLabel1.Text = "Record ID# " + Field("ID").Text + " succesvol ge-updated.";
-            }
-            catch (Exception ex)
-            {
-                m_cnADONetConnection.Close();
-                Logger.LogEvent("   Error in " + this.GetType().ToString() + ".btnDB_Update_Click. See also Error log.");
-                toolStripStatusLabel1.Text = "Error in " + this.GetType().ToString() + ".btnDB_Update_Click. See also Error log.";
-                Logger.LogError(ex.ToString());
-            }
         }
         /// <summary>
         /// Event to delete the selected row, after confirmation.
@@ -364,33 +315,51 @@ namespace BROdeLuxe
         /// </summary>
         private void DeleteRecord()
         {
+            // The ID on screen changes when the grid is loaded again
+            string strID = Field("ID").Text;
+            if (ChangeTable("DELETE FROM " + m_Table + " WHERE ID=@ID", new string[0], "Record ID# " + strID + " deleted.", 0))
+                toolStripStatusLabel1.Text = "Record ID# " + strID + " succesvol verwijderd.";
+        }
+        /// <summary>
+        /// Runs an INSERT, UPDATE or DELETE with the values of the given columns' boxes and, for SQL that ends in
+        /// "WHERE ID=@ID", the ID on screen; then writes the event to the audit trail, sets the table's changed flag
+        /// and loads the grid again with the given row selected.
+        /// </summary>
+        /// <returns>bool: the change is done</returns>
+        private bool ChangeTable(string strQuery, IEnumerable<string> Columns, string strEvent, int intRow)
+        {
+            Logger.LogEvent("   " + this.GetType().ToString() + ".ChangeTable fired.");
             try
             {
                 m_cnADONetConnection.ConnectionString = m_ConnectionString;
                 m_cnADONetConnection.Open();
 
-                OleDbCommand cmdQuery = new OleDbCommand("DELETE FROM " + m_Table + " WHERE ID=@ID", m_cnADONetConnection);
-                cmdQuery.Parameters.AddWithValue("@ID", Field("ID").Text);
+                OleDbCommand cmdQuery = new OleDbCommand(strQuery, m_cnADONetConnection);
+                AddParameters(cmdQuery, Columns);
+                // Parameters are bound by position: @ID comes last, as in the SQL
+                if (strQuery.EndsWith("@ID"))
+                    cmdQuery.Parameters.AddWithValue("@ID", Field("ID").Text);
 
                 // Execute the query and close the database connection
                 cmdQuery.ExecuteNonQuery();
                 m_cnADONetConnection.Close();
 
-                DataBaseFunctions.AddEntryToDBAuditTrail(m_Table, "Record ID# " + Field("ID").Text + " deleted.");
+                DataBaseFunctions.AddEntryToDBAuditTrail(m_Table, strEvent);
                 DataBaseFunctions.BROTableChanged(m_Table);
 
-                Logger.LogEvent("   Record ID# " + Field("ID").Text + " succesfully deleted.");
-                toolStripStatusLabel1.Text = "Record ID# " + Field("ID").Text + " succesvol verwijderd.";
+                Logger.LogEvent("   " + m_Table + ": " + strEvent);
 
                 // Update the Grid
-                UpdateDataGridView(0);
+                UpdateDataGridView(intRow);
+                return true;
             }
             catch (Exception ex)
             {
                 m_cnADONetConnection.Close();
-                Logger.LogEvent("   Error in " + this.GetType().ToString() + ".DeleteRecord. See also Error log.");
-                toolStripStatusLabel1.Text = "Error in " + this.GetType().ToString() + ".DeleteRecord. See also Error log.";
+                Logger.LogEvent("   Error in " + this.GetType().ToString() + ".ChangeTable. See also Error log.");
+                toolStripStatusLabel1.Text = "Error in " + this.GetType().ToString() + ".ChangeTable. See also Error log.";
                 Logger.LogError(ex.ToString());
+                return false;
             }
         }
         /// <summary>
@@ -435,6 +404,8 @@ namespace BROdeLuxe
                 }
             }
 
+            if (bAnswer == false)
+                toolStripStatusLabel1.Text = "Controleer invoer!";
             Logger.LogEvent("   " + this.GetType().ToString() + ".CheckInput returns " + bAnswer.ToString() + "!");
             return bAnswer;
         }
@@ -484,26 +455,10 @@ namespace BROdeLuxe
             // 
             // buttons
             // 
-            btnDB_Add.Location = new Point(688, 272);
-            btnDB_Add.Name = "btnDB_Add";
-            btnDB_Add.Size = new Size(100, 30);
-            btnDB_Add.Text = "Voeg &Toe";
-            btnDB_Add.Click += btnDB_Add_Click;
-            btnDB_Update.Location = new Point(688, 308);
-            btnDB_Update.Name = "btnDB_Update";
-            btnDB_Update.Size = new Size(100, 30);
-            btnDB_Update.Text = "&Update";
-            btnDB_Update.Click += btnDB_Update_Click;
-            btnDB_Delete.Location = new Point(688, 344);
-            btnDB_Delete.Name = "btnDB_Delete";
-            btnDB_Delete.Size = new Size(100, 30);
-            btnDB_Delete.Text = "&Verwijder";
-            btnDB_Delete.Click += btnDB_Delete_Click;
-            btnDB_Done.Location = new Point(688, 572);
-            btnDB_Done.Name = "btnDB_Done";
-            btnDB_Done.Size = new Size(100, 30);
-            btnDB_Done.Text = "&Afsluiten";
-            btnDB_Done.Click += btnDB_Done_Click;
+            SetButton(btnDB_Add, "btnDB_Add", "Voeg &Toe", 272, btnDB_Add_Click);
+            SetButton(btnDB_Update, "btnDB_Update", "&Update", 308, btnDB_Update_Click);
+            SetButton(btnDB_Delete, "btnDB_Delete", "&Verwijder", 344, btnDB_Delete_Click);
+            SetButton(btnDB_Done, "btnDB_Done", "&Afsluiten", 572, btnDB_Done_Click);
             // 
             // fclsDBTable
             // 
@@ -522,6 +477,18 @@ namespace BROdeLuxe
             ((System.ComponentModel.ISupportInitialize)dataGridView1).EndInit();
             ResumeLayout(false);
             PerformLayout();
+        }
+
+        /// <summary>
+        /// Places a button in the column on the right.
+        /// </summary>
+        private void SetButton(Button btnButton, string strName, string strText, int intTop, EventHandler Click)
+        {
+            btnButton.Location = new Point(688, intTop);
+            btnButton.Name = strName;
+            btnButton.Size = new Size(100, 30);
+            btnButton.Text = strText;
+            btnButton.Click += Click;
         }
 
         private System.Windows.Forms.StatusStrip statusStrip1;
