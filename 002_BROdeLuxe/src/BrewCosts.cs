@@ -586,19 +586,17 @@ namespace BROdeLuxe
                     InvoiceText = InvoiceText + GlobalVars.Recipes[GlobalVars.RecipeIndex].RecipeGeneral.Brewers[i].Name + @": E" + (TotAmount * Convert.ToDouble(dataGridView2.Rows[i].Cells[1].Value) / 100.0).ToString("0.00") + System.Environment.NewLine;
                 }
 
-                // This is the equal share per brewer, rounded to two decimals: 33.33 for three
-                // brewers and 50.00 for two.
-                double TotPercentage = Math.Round(Convert.ToDouble(100.00 / GlobalVars.Recipes[GlobalVars.RecipeIndex].RecipeGeneral.Brewers.Count), 2, MidpointRounding.AwayFromZero);
+                // This is the equal share per brewer: 33.333... for three brewers and 50 for two.
+                double TotPercentage = Convert.ToDouble(100.00 / GlobalVars.Recipes[GlobalVars.RecipeIndex].RecipeGeneral.Brewers.Count);
 
                 InvoiceText = InvoiceText + System.Environment.NewLine;
                 InvoiceText = InvoiceText + @"Te betalen:" + System.Environment.NewLine;
                 for (int i = 0; i < GlobalVars.Recipes[GlobalVars.RecipeIndex].RecipeGeneral.Brewers.Count; i++)
                 {
-                    // The share is scaled against the rounded equal share, so TotAmountBrewer ×
-                    // PaidBrewer comes to about TotAmount × share / 100. Example: a total of 60.00
-                    // and three brewers give an equal share of 33.33. A brewer with 50% then owes
-                    // 20.00 × 50 / 33.33 = 30.003. If that brewer already paid 45.00, the line
-                    // shows E-15.00.
+                    // The share is scaled against the equal share, so TotAmountBrewer × PaidBrewer
+                    // comes to TotAmount × share / 100. Example: a total of 60.00 and three
+                    // brewers; a brewer with 50% then owes 20.00 × 50 / 33.333 = 30.00. If that
+                    // brewer already paid 45.00, the line shows E-15.00.
                     double PaidBrewer = Convert.ToDouble(dataGridView2.Rows[i].Cells[1].Value) / TotPercentage;
                     double PaidIngredients = 0;
                     for (int j = 0; j < dataGridView1.Rows.Count - 1; j++)

@@ -18,19 +18,14 @@ public class RichTextBoxPrintHelper
     }
 
     /// <summary>
-    /// Asks for the printer with a PrintDialog and prints when the user presses OK.
+    /// Prints on the printer already chosen in the main window's print dialog
+    /// (GlobalVars.SelectedPrinter), without asking again.
     /// </summary>
     public void PrintRTF()
     {
         using (PrintDocument printDocument = new PrintDocument())
-        using (PrintDialog printDialog = new PrintDialog())
         {
-            printDialog.Document = printDocument;
-            if (printDialog.ShowDialog() != DialogResult.OK)
-            {
-                return;
-            }
-
+            printDocument.PrinterSettings = BROdeLuxe.GlobalVars.SelectedPrinter.PrinterSettings;
             m_TextToPrint = m_Control.Text;
             m_CharPosition = 0;
             printDocument.PrintPage += PrintPage;

@@ -243,7 +243,7 @@ namespace BROdeLuxe
             Logger.LogEvent("   " + GetType().ToString() + ".DoCO2ProductionCalculation fired.");
             double T = Convert.ToDouble(txtCO2Prod_Temperature.Text) + 273; // temperature from Celsius to Kelvin
 
-            double P = Convert.ToDouble(txtCO2Prod_Atm.Text) * 101365; // pressure from atm to Pascal
+            double P = Convert.ToDouble(txtCO2Prod_Atm.Text) * 101325; // pressure from atm to Pascal
 
             double FVO = Convert.ToDouble(txtCO2Prod_WVG.Text);
 
@@ -254,7 +254,7 @@ namespace BROdeLuxe
             // Roughly half the fermented sugar mass leaves as CO2: OG g/L × (FVO / 100) × 0.5, so
             // 120 g/L at 80 % gives 48 g/L before the constant is subtracted. Multiplying by Vol
             // gives grams, and dividing by 44 g/mol gives moles. R·T/P then turns those moles into
-            // m³. At 20 °C and 1 atm, each gram gives 8.3144 × 293 / (44 × 101365) ≈ 0.000546 m³,
+            // m³. At 20 °C and 1 atm, each gram gives 8.3144 × 293 / (44 × 101325) ≈ 0.000546 m³,
             // about 0.55 L. Rounding to 3 decimals in m³ means the litre result below is already
             // whole.
             double COUnreleased_gr = System.Math.Round(((OG * FVO * 0.005) - BRO.BROConstants.CARBONATION_MOTHERLY) * Vol * R * T / (44 * P), 3);

@@ -982,7 +982,7 @@ namespace BROdeLuxe
             // 
             // openFileDialog1
             // 
-            openFileDialog1.Filter = "\"CSV bestanden (*.csv)|*.csv|Alle bestanden (*.*)|*.*\"";
+            openFileDialog1.Filter = "CSV bestanden (*.csv)|*.csv|Alle bestanden (*.*)|*.*";
             // 
             // statusStrip1
             // 

@@ -165,9 +165,10 @@ namespace BROdeLuxe
                     txtPadMashKettleTablet.Height = 20;
                     txtPadMashKettleTablet.BackColor = SystemColors.Window;
                     txtPadMashKettleTablet.Text = Properties.Settings.Default.MashKettleMonitoringPath.ToString();
-                    // The starting path is also kept in the form field TextBoxValue, separate from
-                    // the text box.
+                    // The path is kept in the form field TextBoxValue, which OK saves; every edit
+                    // of the text box updates it.
                     TextBoxValue = Properties.Settings.Default.MashKettleMonitoringPath.ToString();
+                    txtPadMashKettleTablet.TextChanged += (s, e) => TextBoxValue = txtPadMashKettleTablet.Text;
                     txtPadMashKettleTablet.Font = new Font("Calibri", 10, FontStyle.Regular);
                     grbKWBG.Controls.Add(txtPadMashKettleTablet);
                     }

@@ -430,10 +430,10 @@ namespace BROdeLuxe
 
                 // The default water profile is found by position, not by key: DefaultBrewWaterID 3
                 // reads row index 2, the third row as returned by the query, whatever its ID
-                // column holds. The test allows Count equal to ID - 1, so with 3 rows and ID 4 it
-                // indexes row 3 and throws; ID 0 gives index -1 and throws too. Either exception
-                // lands in the catch below, and the grid selection after it is skipped.
-                if ((m_dtWaterProfiles.Rows.Count > 0) && (m_dtWaterProfiles.Rows.Count >= (GlobalVars.DefaultBrewWaterID - 1)))
+                // column holds. An ID beyond the rows skips the lookup; ID 0 gives index -1 and
+                // throws. That exception lands in the catch below, and the grid selection after it
+                // is skipped.
+                if ((m_dtWaterProfiles.Rows.Count > 0) && (m_dtWaterProfiles.Rows.Count >= GlobalVars.DefaultBrewWaterID))
                 {
                     System.Data.DataRow row = m_dtWaterProfiles.Rows[GlobalVars.DefaultBrewWaterID - 1];
 
