@@ -941,6 +941,12 @@ namespace BROdeLuxe
         {
             Logger.LogEvent("<<<Options closed.");
             GlobalVars.ClearMessageStatusBar = true;
+            // Only after OK the main window takes the new options, at its next timer tick.
+            if (m_booOKPressed)
+            {
+                fclsBROMain.frmBROMain.timer1.Interval = 10;
+                GlobalVars.UpdateOptionsInGUI = true;
+            }
         }
 
         #endregion
