@@ -21,7 +21,7 @@ namespace BROdeLuxe.Tests
         /// <summary>
         /// Sets up, straight in SQLite, what the program itself never does (dropping a table, an empty flag).
         /// </summary>
-        private static void Sql(string dataBase, string sql, params object[] values)
+        internal static void Sql(string dataBase, string sql, params object[] values)
         {
             using (SqliteConnection connection = new SqliteConnection("Data Source=" + Path.Combine(ExeFolder, "DataBases", dataBase)))
             using (SqliteCommand command = new SqliteCommand(sql, connection))
