@@ -457,6 +457,30 @@ namespace BROdeLuxe.Tests
         }
 
         [Fact]
+        public void SkinsColourTheMainWindowAndAreKeptInTheSettings()
+        {
+            NoRecipe();
+            fclsBROMain Main = MainWindow();
+            foreach (string Control in new[] { "mnuSkinFermentables", "mnuSkinWater", "mnuSkinHop", "mnuSkinYeast", "mnuSkinBROdeLuxeClassic", "menuStrip1", "treeView1", "btmM_LoadedRecipes", "btnM_RecipesPersonalDB", "btnM_RecipeSuggestion", "btnM_PublicLibrary" })
+            {
+                FieldInfo Info = typeof(fclsBROMain).GetField(Control, Members);
+                Info.SetValue(Main, Activator.CreateInstance(Info.FieldType));
+            }
+
+            Click(Main, "mnuSkinWater_Click");
+            Assert.True(Field<ToolStripMenuItem>(Main, "mnuSkinWater").Checked);
+            Assert.Equal(Color.FromArgb(0x99, 0xCC, 0xFF), Field<MenuStrip>(Main, "menuStrip1").BackColor);
+            Assert.Equal(Color.FromArgb(0xC9, 0xFC, 0xFC), Field<TreeView>(Main, "treeView1").BackColor);
+            Assert.Equal(2, Properties.Settings.Default.SkinID);
+
+            // A skin number outside 1..5 gives skin 1.
+            Call(Main, "SetSkin", 9);
+            Assert.Equal(1, GlobalVars.SkinID);
+            Assert.True(Field<ToolStripMenuItem>(Main, "mnuSkinFermentables").Checked);
+            Assert.False(Field<ToolStripMenuItem>(Main, "mnuSkinWater").Checked);
+        }
+
+        [Fact]
         public void AnalyticsReportHoldsTheMenuClicksCounted()
         {
             fclsBROMain Main = MainWindow();
