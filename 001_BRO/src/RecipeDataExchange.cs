@@ -1738,6 +1738,16 @@ namespace BRO
             }
             R.Additives = Additives;
 
+            //Fermentation and aging
+            for (byte s = 0; s < Splits; s++)
+            {
+                int NumberOfPeriods = Convert.ToInt32(GetKBGKey(BRORecord, "FermentatieLageren_" + s.ToString(), "AantalPerioden", "NUMBER"));
+                for (int i = 1; i <= NumberOfPeriods; i++)
+                {
+                    R.FAConditions.Add(new FACondition { Order = s, Temperature = GetKBGKey(BRORecord, "FermentatieLageren_" + s.ToString(), "Temperatuur" + i.ToString(), "TEXT"), Time = GetKBGKey(BRORecord, "FermentatieLageren_" + s.ToString(), "Tijd" + i.ToString(), "TEXT"), Note = GetKBGKey(BRORecord, "FermentatieLageren_" + s.ToString(), "Note" + i.ToString(), "TEXT") });
+                }
+            }
+
             //MashSteps
             List<MashStep> Mash = new List<MashStep>();
             // Mash steps are shared by all splits.
@@ -2025,6 +2035,21 @@ namespace BRO
                     Recipe.IniWriteValue("Toevoegingen_" + s.ToString(), "Use" + i.ToString(), A.Use);
                     Recipe.IniWriteValue("Toevoegingen_" + s.ToString(), "Time" + i.ToString(), A.Time.ToString());
                     Recipe.IniWriteValue("Toevoegingen_" + s.ToString(), "Note" + i.ToString(), A.Note);
+                    i++;
+                }
+            }
+            List<FACondition> Periods = new List<FACondition>();
+            for (int s = 0; s < Splits; s++)
+            {
+                // Fermentation and aging periods are grouped by Order in the same way.
+                Periods = R.FAConditions.Where(FPS => FPS.Order == s).ToList();
+                Recipe.IniWriteValue("FermentatieLageren_" + s.ToString(), "AantalPerioden", Periods.Count.ToString());
+                i = 1;
+                foreach (FACondition F in Periods)
+                {
+                    Recipe.IniWriteValue("FermentatieLageren_" + s.ToString(), "Temperatuur" + i.ToString(), F.Temperature);
+                    Recipe.IniWriteValue("FermentatieLageren_" + s.ToString(), "Tijd" + i.ToString(), F.Time);
+                    Recipe.IniWriteValue("FermentatieLageren_" + s.ToString(), "Note" + i.ToString(), F.Note);
                     i++;
                 }
             }

@@ -17,14 +17,15 @@ namespace BROdeLuxe
 
         public fclsRecipeObjectives() : base("Doelstellingen", BROOnline.KnownRecipeDataInCategory.RCP_OBJ, 800)
         {
-            dataGridView1 = AddGrid("Doelstellingen", false, "Deel", "Biersoort", "Volume (L)", "Alcoholpercentage (vol%)", "Eind SG (kg/m3)", "Bitterheid (EBU)", "Koolzuurgehalte (gr/L)");
-            dataGridView1.Columns[0].ReadOnly = true;
-            PickFrom(dataGridView1, 1, GlobalVars.SourceBeerTypes, "BIERTYPE");
+            dataGridView1 = AddGrid("Doelstellingen", false, "Biersoort", "Volume (L)", "Alcoholpercentage (vol%)", "Eind SG (kg/m3)", "Bitterheid (EBU)", "Koolzuurgehalte (gr/L)");
+            PickFrom(dataGridView1, 0, GlobalVars.SourceBeerTypes, "BIERTYPE");
 
             for (int i = 0; i < GlobalVars.Recipes[GlobalVars.RecipeIndex].RecipeGeneral.Splits; i++)
             {
                 BROObjectives O = i < GlobalVars.BROObjectives.Count ? GlobalVars.BROObjectives[i] : BROObjectives.NewBROObjectives();
-                AddRow(dataGridView1, (i + 1).ToString(), O.BeerType, O.Volume, O.AlcoholPercentage, O.FG, O.EBU, O.CO2Percentage);
+                AddRow(dataGridView1, O.BeerType, O.Volume, O.AlcoholPercentage, O.FG, O.EBU, O.CO2Percentage);
+                // The row header names the part of a party-gyling recipe.
+                dataGridView1.Rows[i].HeaderCell.Value = (i + 1).ToString();
             }
         }
 
@@ -38,7 +39,7 @@ namespace BROdeLuxe
 
         protected override void WritePart(Recipe R)
         {
-            var Objectives = Rows(dataGridView1).Select(Row => new BROObjectives(Number(Row, 2), Number(Row, 3), Number(Row, 4), Number(Row, 6), Number(Row, 5), CellText(Row, 1))).ToList();
+            var Objectives = Rows(dataGridView1).Select(Row => new BROObjectives(Number(Row, 1), Number(Row, 2), Number(Row, 3), Number(Row, 5), Number(Row, 4), CellText(Row, 0))).ToList();
 
             var Styles = GlobalVars.BeerStyles.ToList();
             foreach (DataGridViewRow Row in Rows(dataGridView1))
@@ -49,7 +50,7 @@ namespace BROdeLuxe
                     Styles[Row.Index] = StyleFromTable(DBRow);
                     Logger.LogEvent("   Beer style " + (Row.Index + 1).ToString() + ": " + Styles[Row.Index].Category);
                 }
-                Logger.LogEvent("   Objectives " + (Row.Index + 1).ToString() + ": " + CellText(Row, 1) + ", " + CellText(Row, 2) + " L, " + CellText(Row, 3) + " vol%, FG " + CellText(Row, 4) + ", " + CellText(Row, 5) + " EBU, " + CellText(Row, 6) + " gr/L CO2");
+                Logger.LogEvent("   Objectives " + (Row.Index + 1).ToString() + ": " + CellText(Row, 0) + ", " + CellText(Row, 1) + " L, " + CellText(Row, 2) + " vol%, FG " + CellText(Row, 3) + ", " + CellText(Row, 4) + " EBU, " + CellText(Row, 5) + " gr/L CO2");
             }
 
             R.RecipeObjectives = GlobalVars.BROObjectives = Objectives;

@@ -25,11 +25,12 @@ namespace BROdeLuxe
         protected readonly ToolStripStatusLabel toolStripStatusLabel1 = new ToolStripStatusLabel();
         protected readonly Button btnOK = new Button { Text = "OK" };
         protected readonly Button btnCancel = new Button { Text = "Cancel" };
+        private readonly Button btnAddRow = new Button { Text = "Regel toevoegen", Width = 120, Visible = false };
         private readonly Button btnDeleteRow = new Button { Text = "Regel verwijderen", Width = 120, Visible = false };
         /// <summary>
-        /// The list grid the user worked in last; "Regel verwijderen" removes its current row.
+        /// The grid of the part's list, where "Regel toevoegen" and "Regel verwijderen" work.
         /// </summary>
-        private DataGridView m_LastListGrid;
+        private DataGridView m_ListGrid;
         /// <summary>
         /// The grid column whose value is picked from a database table, and that table's rows.
         /// </summary>
@@ -51,7 +52,7 @@ namespace BROdeLuxe
             this.StartPosition = FormStartPosition.CenterScreen;
 
             var panelButtons = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 36, FlowDirection = FlowDirection.RightToLeft };
-            panelButtons.Controls.AddRange(new Control[] { btnCancel, btnOK, btnDeleteRow });
+            panelButtons.Controls.AddRange(new Control[] { btnCancel, btnOK, btnDeleteRow, btnAddRow });
             var statusStrip1 = new StatusStrip();
             statusStrip1.Items.Add(toolStripStatusLabel1);
             this.Controls.Add(tableLayoutPanel1);
@@ -62,6 +63,7 @@ namespace BROdeLuxe
 
             btnOK.Click += new EventHandler(btnOK_Click);
             btnCancel.Click += new EventHandler(btnCancel_Click);
+            btnAddRow.Click += new EventHandler(btnAddRow_Click);
             btnDeleteRow.Click += new EventHandler(btnDeleteRow_Click);
             this.FormClosed += new FormClosedEventHandler(fclsRecipePart_FormClosed);
 
@@ -71,15 +73,16 @@ namespace BROdeLuxe
         #region "Grids"
         /// <summary>
         /// Adds a grid of text columns in a group box. A list grid takes the rest of the height and
-        /// lets the user add rows (the empty last row) and delete them; other grids hold the rows
-        /// the editor gives them.
+        /// gets the buttons to add and delete rows; other grids hold the rows the editor gives
+        /// them. Rows are added by a button, not in the grid's empty last row: under Mono the first
+        /// value entered in that row is lost.
         /// </summary>
         protected DataGridView AddGrid(string Caption, bool List, params string[] Headers)
         {
             var Grid = new DataGridView
             {
                 Dock = DockStyle.Fill,
-                AllowUserToAddRows = List,
+                AllowUserToAddRows = false,
                 AllowUserToDeleteRows = List,
                 AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill,
                 RowHeadersWidth = 25,
@@ -92,16 +95,13 @@ namespace BROdeLuxe
             DataGridStyle.DefaultCellFontStyle(Grid);
             Grid.RowsDefaultCellStyle.BackColor = GlobalVars.RowColor;
             Grid.AlternatingRowsDefaultCellStyle.BackColor = GlobalVars.AlternateRowColor;
-            // A picked value is committed at once, so CellValueChanged fills the row while the
-            // list is still open.
-            Grid.CurrentCellDirtyStateChanged += (sender, e) => { if (Grid.IsCurrentCellDirty) Grid.CommitEdit(DataGridViewDataErrorContexts.Commit); };
             Grid.CellValueChanged += new DataGridViewCellEventHandler(Grid_CellValueChanged);
+            Grid.CellEndEdit += new DataGridViewCellEventHandler(Grid_CellValueChanged);
             Grid.DataError += (sender, e) => Logger.LogEvent("   " + this.Name + ": " + e.Exception.Message);
-            // A column with a Tag gives a new row that value.
-            Grid.DefaultValuesNeeded += (sender, e) => { foreach (DataGridViewColumn C in Grid.Columns) if (C.Tag != null) e.Row.Cells[C.Index].Value = C.Tag; };
             if (List)
             {
-                Grid.Enter += (sender, e) => m_LastListGrid = Grid;
+                m_ListGrid = Grid;
+                btnAddRow.Visible = true;
                 btnDeleteRow.Visible = true;
             }
 
@@ -178,15 +178,23 @@ namespace BROdeLuxe
         {
         }
 
+        /// <summary>
+        /// Fills the row when its name cell holds a name it did not hold before. Under Mono a name
+        /// picked in the drop-down list reaches the cell when the edit ends, so both the value
+        /// change and the end of the edit come here.
+        /// </summary>
         private void Grid_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
             if (sender != m_PickGrid || e.ColumnIndex != m_PickColumn || e.RowIndex < 0) return;
-            DataGridViewRow Row = m_PickGrid.Rows[e.RowIndex];
-            DataRow DBRow = m_PickTable.Rows.Cast<DataRow>().FirstOrDefault(R => R[m_PickName].ToString() == Convert.ToString(Row.Cells[e.ColumnIndex].Value));
+            DataGridViewCell Cell = m_PickGrid.Rows[e.RowIndex].Cells[e.ColumnIndex];
+            string strName = Convert.ToString(Cell.Value);
+            if (strName == Convert.ToString(Cell.Tag)) return;
+            Cell.Tag = strName;
+            DataRow DBRow = m_PickTable.Rows.Cast<DataRow>().FirstOrDefault(R => R[m_PickName].ToString() == strName);
             if (DBRow != null)
             {
-                Logger.LogEvent("   " + Convert.ToString(Row.Cells[e.ColumnIndex].Value) + " picked.");
-                Picked(Row, DBRow);
+                Logger.LogEvent("   " + strName + " picked.");
+                Picked(Cell.OwningRow, DBRow);
             }
         }
 
@@ -203,7 +211,12 @@ namespace BROdeLuxe
                     Combo.Items.Add(Values[Col]);
                 }
             }
-            Grid.Rows.Add(Values);
+            int intRow = Grid.Rows.Add(Values);
+            if (Grid == m_PickGrid)
+            {
+                // The recipe's own values stay: the name counts as picked already.
+                Grid.Rows[intRow].Cells[m_PickColumn].Tag = Convert.ToString(Values[m_PickColumn]);
+            }
         }
 
         protected void SetCell(DataGridViewRow Row, int Col, object Value)
@@ -216,11 +229,11 @@ namespace BROdeLuxe
         }
 
         /// <summary>
-        /// The rows the user filled in, without the empty row for a new entry.
+        /// The rows of a grid.
         /// </summary>
         protected static IEnumerable<DataGridViewRow> Rows(DataGridView Grid)
         {
-            return Grid.Rows.Cast<DataGridViewRow>().Where(Row => !Row.IsNewRow);
+            return Grid.Rows.Cast<DataGridViewRow>();
         }
 
         protected static string CellText(DataGridViewRow Row, int Col)
@@ -323,12 +336,22 @@ namespace BROdeLuxe
             Close();
         }
 
+        /// <summary>
+        /// Adds an empty row; a column with a Tag gives it that value.
+        /// </summary>
+        private void btnAddRow_Click(object sender, EventArgs e)
+        {
+            AddRow(m_ListGrid, m_ListGrid.Columns.Cast<DataGridViewColumn>().Select(C => C.Tag).ToArray());
+            m_ListGrid.CurrentCell = m_ListGrid.Rows[m_ListGrid.Rows.Count - 1].Cells[m_ListGrid.Columns.Cast<DataGridViewColumn>().First(C => C.Visible).Index];
+            Logger.LogEvent("   " + this.Name + " row added.");
+        }
+
         private void btnDeleteRow_Click(object sender, EventArgs e)
         {
-            if (m_LastListGrid != null && m_LastListGrid.CurrentRow != null && !m_LastListGrid.CurrentRow.IsNewRow)
+            if (m_ListGrid.CurrentRow != null)
             {
-                Logger.LogEvent("   " + this.Name + " row " + m_LastListGrid.CurrentRow.Index.ToString() + " deleted.");
-                m_LastListGrid.Rows.Remove(m_LastListGrid.CurrentRow);
+                Logger.LogEvent("   " + this.Name + " row " + m_ListGrid.CurrentRow.Index.ToString() + " deleted.");
+                m_ListGrid.Rows.Remove(m_ListGrid.CurrentRow);
             }
         }
         #endregion
