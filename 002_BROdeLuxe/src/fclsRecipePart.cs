@@ -343,6 +343,7 @@ namespace BROdeLuxe
         {
             AddRow(m_ListGrid, m_ListGrid.Columns.Cast<DataGridViewColumn>().Select(C => C.Tag).ToArray());
             m_ListGrid.CurrentCell = m_ListGrid.Rows[m_ListGrid.Rows.Count - 1].Cells[m_ListGrid.Columns.Cast<DataGridViewColumn>().First(C => C.Visible).Index];
+            m_ListGrid.Focus();
             Logger.LogEvent("   " + this.Name + " row added.");
         }
 
