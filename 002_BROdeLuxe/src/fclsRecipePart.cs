@@ -13,8 +13,8 @@ namespace BROdeLuxe
     /// The window the recipe-part editors share: the part's fields in grids (one row for a single
     /// object, one row an entry for a list), OK and Cancel. An editor fills its grids from the
     /// GlobalVars slot its caller set. OK has the editor write the grids into the recipe at
-    /// GlobalVars.RecipeIndex, sets the part's status bit and recalculates; after the close the
-    /// main form's timer shows the recipe again. Cancel closes and leaves the recipe as it was.
+    /// GlobalVars.RecipeIndex, sets the part's status bit, recalculates and has the main form's
+    /// timer show the recipe again. Cancel closes and leaves the recipe as it was.
     /// </summary>
     public class fclsRecipePart : Form
     {
@@ -322,6 +322,10 @@ namespace BROdeLuxe
                 Logger.LogError(ex.ToString());
             }
 
+            // The main form shows the recipe again at its next tick.
+            fclsBROMain.frmBROMain.timer1.Interval = 10;
+            GlobalVars.UpdateRecipeGUI = true;
+
             m_booOKPressed = true;
             Close();
         }
@@ -364,15 +368,9 @@ namespace BROdeLuxe
             // Restore the message in the main start screen.
             GlobalVars.ClearMessageStatusBar = true;
 
-            if (m_booOKPressed == true)
+            if (m_booOKPressed == true && GlobalVars.RecipeWizzard == true)
             {
-                fclsBROMain.frmBROMain.timer1.Interval = 10;
-                GlobalVars.UpdateRecipeGUI = true;
-
-                if (GlobalVars.RecipeWizzard == true)
-                {
-                    NextInWizard()?.Show();
-                }
+                NextInWizard()?.Show();
             }
         }
     }
