@@ -22,9 +22,9 @@ namespace BROdeLuxe
         private readonly int m_StatusBit;
         private readonly string m_Title;
         private readonly TableLayoutPanel tableLayoutPanel1 = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 1 };
-        protected readonly ToolStripStatusLabel toolStripStatusLabel1 = new ToolStripStatusLabel();
-        protected readonly Button btnOK = new Button { Text = "OK" };
-        protected readonly Button btnCancel = new Button { Text = "Cancel" };
+        private readonly ToolStripStatusLabel toolStripStatusLabel1 = new ToolStripStatusLabel();
+        private readonly Button btnOK = new Button { Text = "OK" };
+        private readonly Button btnCancel = new Button { Text = "Annuleren" };
         private readonly Button btnAddRow = new Button { Text = "Regel toevoegen", Width = 120, Visible = false };
         private readonly Button btnDeleteRow = new Button { Text = "Regel verwijderen", Width = 120, Visible = false };
         /// <summary>
@@ -37,7 +37,7 @@ namespace BROdeLuxe
         private DataGridView m_PickGrid;
         private int m_PickColumn;
         private string m_PickName;
-        protected DataTable m_PickTable = new DataTable();
+        private readonly DataTable m_PickTable = new DataTable();
 
         public fclsRecipePart(string Title, int StatusBit, int FormWidth)
         {
