@@ -747,7 +747,7 @@ namespace BROdeLuxe
 
                     // In System.Net.Mail, EnableSsl means STARTTLS on the given port. Disposing
                     // the message also disposes its attachments.
-                    using (SmtpClient smtp = new SmtpClient("smtp.gmail.com", GlobalVars.PortNumberGMail))
+                    using (SmtpClient smtp = new SmtpClient(Properties.Settings.Default.SMTPServer, GlobalVars.PortNumberGMail))
                     {
                         smtp.Credentials = MailCredentials;
                         smtp.EnableSsl = true;

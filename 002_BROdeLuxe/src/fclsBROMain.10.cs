@@ -784,7 +784,7 @@ namespace BROdeLuxe
 			
 			// The status bar label shows reachability of the update server: green when the
 			// connection succeeds, red otherwise.
-			if (BROFTP.ValidFTPConnection("ftp://ftp.recipeupdates.example/", "<FTP_USER>", "<FTP_PASSWORD>"))
+			if (BROFTP.ValidFTPConnection(Properties.Settings.Default.FTPServerConnectionCheck, "<FTP_USER>", "<FTP_PASSWORD>"))
 			{
 				Logger.LogEvent("FTP connection to ftp://ftp.recipeupdates.example/ could be established.");
 				toolStripStatusLabelFTP.BackColor = Color.Green;

@@ -292,7 +292,7 @@ namespace BROdeLuxe
                                 path = "/www/downloads/PublicLibrary/NonBeerRecipesType4/";
                                 break;
                         }
-                        FTP myFtpConnection = new FTP("ftp://files.example/", "<FTP_USER>", "<FTP_PASSWORD>");
+                        FTP myFtpConnection = new FTP(Properties.Settings.Default.FTPServerPublicLibraryDownload, "<FTP_USER>", "<FTP_PASSWORD>");
 
                         string fileName = node1.Text.Trim();
                         // The node text becomes a local file name under TempPath, so empty names,

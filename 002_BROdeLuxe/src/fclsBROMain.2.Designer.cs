@@ -718,7 +718,7 @@ namespace BROdeLuxe
 
 				//send the message
 				System.Net.Mail.SmtpClient SMTPServer = new System.Net.Mail.SmtpClient(
-				                                                                        "smtp.gmail.com",
+				                                                                        Properties.Settings.Default.SMTPServer,
 				                                                                        GlobalVars.PortNumberGMail);
 
 				SMTPServer.Credentials = MyCredentials;
@@ -807,7 +807,7 @@ namespace BROdeLuxe
 
 					//send the message
 					using (System.Net.Mail.SmtpClient SMTPServer = new System.Net.Mail.SmtpClient(
-					                                                                              "smtp.gmail.com",
+					                                                                              Properties.Settings.Default.SMTPServer,
 					                                                                              GlobalVars.PortNumberGMail))
 					{
 
@@ -858,7 +858,7 @@ namespace BROdeLuxe
 				                     "BROdeLuxe2 versie: " + FileCurrentVersionBROdeLuxe;
 
 				System.Net.Mail.SmtpClient SMTPServer = new System.Net.Mail.SmtpClient(
-				                                                                        "smtp.gmail.com",
+				                                                                        Properties.Settings.Default.SMTPServer,
 				                                                                        GlobalVars.PortNumberGMail);
 
 				SMTPServer.Credentials = MyCredentials;

@@ -31,7 +31,7 @@ namespace BROdeLuxe
             try
             {
                 // One FTP session object serves all five directory listings below.
-                FTP ftp = new FTP("ftp://www.recipelibrary.example/", "<FTP_USER>", "<FTP_PASSWORD>");
+                FTP ftp = new FTP(Properties.Settings.Default.FTPServerPublicLibrary, "<FTP_USER>", "<FTP_PASSWORD>");
 
                 string[] ds;
 

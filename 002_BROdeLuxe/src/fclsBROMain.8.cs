@@ -211,7 +211,7 @@ namespace BROdeLuxe
                     }
                     try
                     {
-                        FTP BROFTP = new FTP("ftp://ftp.recipe-updates.example/", "<FTP_USER>", "<FTP_PASSWORD>");
+                        FTP BROFTP = new FTP(Properties.Settings.Default.FTPServerUpdates, "<FTP_USER>", "<FTP_PASSWORD>");
                         string[] files = BROFTP.directoryListSimple("/www/downloads/PublicLibrary/");
 
                         string RecipeNameToUpload = "";
@@ -287,7 +287,7 @@ namespace BROdeLuxe
             {
                 Logger.LogEvent("   Check For BROdeLuxe Update is initiated.");
 
-                FTP BROFTP = new FTP("ftp://ftp.recipe-updates.example/", "<FTP_USER>", "<FTP_PASSWORD>");
+                FTP BROFTP = new FTP(Properties.Settings.Default.FTPServerUpdates, "<FTP_USER>", "<FTP_PASSWORD>");
 
                 Logger.LogEvent("   FTP Client is ftp://ftp.recipe-updates.example/");
                 MessageToStatusBar("FTP Client is ftp://ftp.recipe-updates.example/");
@@ -513,7 +513,7 @@ namespace BROdeLuxe
 
             try
             {
-                FTP BROFTP = new FTP("ftp://ftp.brewclub.example/", "<FTP_USER>", "<FTP_PASSWORD>");
+                FTP BROFTP = new FTP(Properties.Settings.Default.FTPServerPublicRecipes, "<FTP_USER>", "<FTP_PASSWORD>");
                 Cursor.Current = Cursors.WaitCursor;
 
                 if (File.Exists(LocalFile))

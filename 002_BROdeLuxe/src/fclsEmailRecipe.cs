@@ -319,7 +319,7 @@ namespace BROdeLuxe
 
 				    // Disposing the MailMessage at the end of the outer using also disposes the
 				    // attachments, which releases the file handles they opened.
-				    using (SmtpClient Smtp = new SmtpClient("smtp.gmail.com", GlobalVars.PortNumberGMail))
+				    using (SmtpClient Smtp = new SmtpClient(Properties.Settings.Default.SMTPServer, GlobalVars.PortNumberGMail))
 				    {
 					    Smtp.Credentials = EmailCredentials;
 					    // EnableSsl makes the client switch to TLS on the configured port before

@@ -17,6 +17,19 @@ namespace BROdeLuxe.Properties
             get { return defaultInstance; }
         }
 
+        /// <summary>
+        /// Mono's Save() writes a setting that still has its default value as empty, and that empty
+        /// value is what is read from then on. Each value is set to itself first, so it is saved as it is.
+        /// </summary>
+        public override void Save()
+        {
+            foreach (SettingsPropertyValue Value in PropertyValues)
+            {
+                Value.PropertyValue = Value.PropertyValue;
+            }
+            base.Save();
+        }
+
         #region Default system parameters (tab Default Systeem Parameters)
 
         /// <summary>
@@ -612,6 +625,63 @@ namespace BROdeLuxe.Properties
         {
             get { return (int)this["PortNumberGMail"]; }
             set { this["PortNumberGMail"] = value; }
+        }
+
+        /// <summary>
+        /// The servers the e-mail and FTP jobs connect to. The defaults are the hosts the code
+        /// always used; another value points the program at another server (e.g. a local one).
+        /// </summary>
+        [UserScopedSetting]
+        [DefaultSettingValue("smtp.gmail.com")]
+        public string SMTPServer
+        {
+            get { return (string)this["SMTPServer"]; }
+            set { this["SMTPServer"] = value; }
+        }
+
+        /// <summary>The server of the FTP status light at start-up.</summary>
+        [UserScopedSetting]
+        [DefaultSettingValue("ftp://ftp.recipeupdates.example/")]
+        public string FTPServerConnectionCheck
+        {
+            get { return (string)this["FTPServerConnectionCheck"]; }
+            set { this["FTPServerConnectionCheck"] = value; }
+        }
+
+        /// <summary>The server of the upload to the public library and of the update check.</summary>
+        [UserScopedSetting]
+        [DefaultSettingValue("ftp://ftp.recipe-updates.example/")]
+        public string FTPServerUpdates
+        {
+            get { return (string)this["FTPServerUpdates"]; }
+            set { this["FTPServerUpdates"] = value; }
+        }
+
+        /// <summary>The server listed in the public-library mode of the navigator.</summary>
+        [UserScopedSetting]
+        [DefaultSettingValue("ftp://www.recipelibrary.example/")]
+        public string FTPServerPublicLibrary
+        {
+            get { return (string)this["FTPServerPublicLibrary"]; }
+            set { this["FTPServerPublicLibrary"] = value; }
+        }
+
+        /// <summary>The server a recipe of the public library is downloaded from (double-click).</summary>
+        [UserScopedSetting]
+        [DefaultSettingValue("ftp://files.example/")]
+        public string FTPServerPublicLibraryDownload
+        {
+            get { return (string)this["FTPServerPublicLibraryDownload"]; }
+            set { this["FTPServerPublicLibraryDownload"] = value; }
+        }
+
+        /// <summary>The server of the public recipes zip of BROdeLuxe Online.</summary>
+        [UserScopedSetting]
+        [DefaultSettingValue("ftp://ftp.brewclub.example/")]
+        public string FTPServerPublicRecipes
+        {
+            get { return (string)this["FTPServerPublicRecipes"]; }
+            set { this["FTPServerPublicRecipes"] = value; }
         }
 
         [UserScopedSetting]
