@@ -239,10 +239,10 @@ namespace BROdeLuxe
 
                         if (lgResLong == -1)
                         {
-                            BROFTP.upload(BROLibraryLocation + Path.GetFileName(GlobalVars.Recipes[GlobalVars.RecipeIndex].RecipeGeneral.RecipeFileName), PathToUpload + RecipeNameToUpload);
-                            Logger.LogEvent("   " + GlobalVars.Recipes[GlobalVars.RecipeIndex].RecipeGeneral.RecipeFileName + " uploaded as " + BROLibraryLocation + Path.GetFileName(GlobalVars.Recipes[GlobalVars.RecipeIndex].RecipeGeneral.RecipeFileName + " ."));
-                            MessageToStatusBar(GlobalVars.Recipes[GlobalVars.RecipeIndex].RecipeGeneral.RecipeFileName + " uploaded as " + BROLibraryLocation + Path.GetFileName(GlobalVars.Recipes[GlobalVars.RecipeIndex].RecipeGeneral.RecipeFileName));
-                            SendEmailRecipeWasUploadedToPubLib(BROLibraryLocation + Path.GetFileName(GlobalVars.Recipes[GlobalVars.RecipeIndex].RecipeGeneral.RecipeFileName), BROdeLuxeInformation.GetApplicationVersion());
+                            BROFTP.upload(BROLibraryLocation + RecipeNameToUpload, PathToUpload + RecipeNameToUpload);
+                            Logger.LogEvent("   " + GlobalVars.Recipes[GlobalVars.RecipeIndex].RecipeGeneral.RecipeFileName + " uploaded as " + BROLibraryLocation + RecipeNameToUpload + " .");
+                            MessageToStatusBar(GlobalVars.Recipes[GlobalVars.RecipeIndex].RecipeGeneral.RecipeFileName + " uploaded as " + BROLibraryLocation + RecipeNameToUpload);
+                            SendEmailRecipeWasUploadedToPubLib(BROLibraryLocation + RecipeNameToUpload, BROdeLuxeInformation.GetApplicationVersion());
                             if (m_ModusTreeView == 3)
                             {
                                 RefreshPublicLibrary();
@@ -250,8 +250,8 @@ namespace BROdeLuxe
                         }
                         else
                         {
-                            Logger.LogEvent("   " + BROLibraryLocation + Path.GetFileName(GlobalVars.Recipes[GlobalVars.RecipeIndex].RecipeGeneral.RecipeFileName + " already exists! Use unique file name."));
-                            MessageToStatusBar(BROLibraryLocation + Path.GetFileName(GlobalVars.Recipes[GlobalVars.RecipeIndex].RecipeGeneral.RecipeFileName + " bestaat al! Gebruik unieke bestandsnaam."));
+                            Logger.LogEvent("   " + BROLibraryLocation + RecipeNameToUpload + " already exists! Use unique file name.");
+                            MessageToStatusBar(BROLibraryLocation + RecipeNameToUpload + " bestaat al! Gebruik unieke bestandsnaam.");
                         }
                     }
                     catch (Exception e)

@@ -95,28 +95,6 @@ namespace BROdeLuxe
                 }
             }
             catch (Exception ex) {
-                Logger.LogEvent("   BROdeLuxe.FTP.getFileSize: SIZE of " + Combine(remoteFile) + " not answered: " + ex.Message);
-            }
-
-            // Mono's FtpWebRequest asks SIZE before it switches to binary mode, and servers that allow
-            // SIZE in binary mode only answer 550, as for a missing file. The size is then counted
-            // from a download, which also fails when the file is not there.
-            try {
-                FtpWebRequest request = CreateRequest(remoteFile, WebRequestMethods.Ftp.DownloadFile);
-                long size = 0;
-
-                using (FtpWebResponse response = (FtpWebResponse)request.GetResponse())
-                using (Stream remoteStream = response.GetResponseStream()) {
-                    byte[] buffer = new byte[8192];
-                    int count;
-                    while ((count = remoteStream.Read(buffer, 0, buffer.Length)) > 0) {
-                        size += count;
-                    }
-                }
-
-                return size;
-            }
-            catch (Exception ex) {
                 // The callers take -1 as "not there yet", so this is an event, not an error.
                 Logger.LogEvent("   BROdeLuxe.FTP.getFileSize: no size for " + Combine(remoteFile) + ": " + ex.Message);
 
