@@ -14,6 +14,20 @@ run="mono $runner $out/BROdeLuxe.Tests.dll -noappdomain -xml $out/TestResults.xm
 export MONO_IOMAP=all
 # The tests write the registry and the user settings: a home of their own keeps the user's apart.
 export HOME=$(mktemp -d)
+# The online tests run the program's e-mail and FTP code against the stand-ins in stubs/ on
+# loopback ports; the certificate of the SMTP stand-in is made and trusted for this home only.
+online=$(mktemp -d)
+bash stubs/SMTPServer/makecert.sh "$online/cert"
+mkdir "$online/ftp" "$online/mail"
+/usr/bin/python3 stubs/FTPServer/ftpserver.py "$online/ftp" 2122 >"$online/ftp.log" 2>&1 & pids=$!
+/usr/bin/python3 stubs/FTPServer/ftpserver.py "$online/ftp" 2123 "<FTP_USER>" anders >/dev/null 2>&1 & pids="$pids $!"
+/usr/bin/python3 stubs/SMTPServer/smtpserver.py "$online/mail" "$online/cert/server.pem" "$online/cert/server.key" 2526 >"$online/smtp.log" 2>&1 & pids="$pids $!"
+trap 'kill $pids; rm -rf "$online"' EXIT
+export BRO_TEST_FTP=ftp://localhost:2122/ BRO_TEST_FTP_OTHER_PASSWORD=ftp://localhost:2123/ BRO_TEST_SMTP_PORT=2526
+export BRO_TEST_FTP_ROOT=$online/ftp BRO_TEST_MAIL_DIR=$online/mail
+for port in 2122 2123 2526; do
+  for i in $(seq 50); do (exec 3<>/dev/tcp/127.0.0.1/$port) 2>/dev/null && break; sleep 0.1; done
+done
 if [ -z "${DISPLAY:-}" ]; then
   xvfb-run -a -s "-screen 0 1280x1024x24" $run || true
 else

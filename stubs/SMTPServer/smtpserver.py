@@ -18,7 +18,7 @@ accounts = [tuple(a.split(':', 1)) for a in accounts]
 
 def authenticator(server, session, envelope, mechanism, auth_data):
     ok = (auth_data.login.decode(), auth_data.password.decode()) in accounts
-    return AuthResult(success=ok)
+    return AuthResult(success=ok, handled=False)  # handled=False: the server answers 535 on failure
 
 
 class Handler:
