@@ -211,7 +211,7 @@ namespace BROdeLuxe
                     }
                     try
                     {
-                        FTP BROFTP = new FTP("ftp://ftp.recipe-updates.example/", "<FTP_USER>", "<FTP_PASSWORD>");
+                        FTP BROFTP = new FTP(Properties.Settings.Default.FTPServerUpdates, "<FTP_USER>", "<FTP_PASSWORD>");
                         string[] files = BROFTP.directoryListSimple("/www/downloads/PublicLibrary/");
 
                         string RecipeNameToUpload = "";
@@ -239,10 +239,10 @@ namespace BROdeLuxe
 
                         if (lgResLong == -1)
                         {
-                            BROFTP.upload(BROLibraryLocation + Path.GetFileName(GlobalVars.Recipes[GlobalVars.RecipeIndex].RecipeGeneral.RecipeFileName), PathToUpload + RecipeNameToUpload);
-                            Logger.LogEvent("   " + GlobalVars.Recipes[GlobalVars.RecipeIndex].RecipeGeneral.RecipeFileName + " uploaded as " + BROLibraryLocation + Path.GetFileName(GlobalVars.Recipes[GlobalVars.RecipeIndex].RecipeGeneral.RecipeFileName + " ."));
-                            MessageToStatusBar(GlobalVars.Recipes[GlobalVars.RecipeIndex].RecipeGeneral.RecipeFileName + " uploaded as " + BROLibraryLocation + Path.GetFileName(GlobalVars.Recipes[GlobalVars.RecipeIndex].RecipeGeneral.RecipeFileName));
-                            SendEmailRecipeWasUploadedToPubLib(BROLibraryLocation + Path.GetFileName(GlobalVars.Recipes[GlobalVars.RecipeIndex].RecipeGeneral.RecipeFileName), BROdeLuxeInformation.GetApplicationVersion());
+                            BROFTP.upload(BROLibraryLocation + RecipeNameToUpload, PathToUpload + RecipeNameToUpload);
+                            Logger.LogEvent("   " + GlobalVars.Recipes[GlobalVars.RecipeIndex].RecipeGeneral.RecipeFileName + " uploaded as " + BROLibraryLocation + RecipeNameToUpload + " .");
+                            MessageToStatusBar(GlobalVars.Recipes[GlobalVars.RecipeIndex].RecipeGeneral.RecipeFileName + " uploaded as " + BROLibraryLocation + RecipeNameToUpload);
+                            SendEmailRecipeWasUploadedToPubLib(BROLibraryLocation + RecipeNameToUpload, BROdeLuxeInformation.GetApplicationVersion());
                             if (m_ModusTreeView == 3)
                             {
                                 RefreshPublicLibrary();
@@ -250,8 +250,8 @@ namespace BROdeLuxe
                         }
                         else
                         {
-                            Logger.LogEvent("   " + BROLibraryLocation + Path.GetFileName(GlobalVars.Recipes[GlobalVars.RecipeIndex].RecipeGeneral.RecipeFileName + " already exists! Use unique file name."));
-                            MessageToStatusBar(BROLibraryLocation + Path.GetFileName(GlobalVars.Recipes[GlobalVars.RecipeIndex].RecipeGeneral.RecipeFileName + " bestaat al! Gebruik unieke bestandsnaam."));
+                            Logger.LogEvent("   " + BROLibraryLocation + RecipeNameToUpload + " already exists! Use unique file name.");
+                            MessageToStatusBar(BROLibraryLocation + RecipeNameToUpload + " bestaat al! Gebruik unieke bestandsnaam.");
                         }
                     }
                     catch (Exception e)
@@ -287,7 +287,7 @@ namespace BROdeLuxe
             {
                 Logger.LogEvent("   Check For BROdeLuxe Update is initiated.");
 
-                FTP BROFTP = new FTP("ftp://ftp.recipe-updates.example/", "<FTP_USER>", "<FTP_PASSWORD>");
+                FTP BROFTP = new FTP(Properties.Settings.Default.FTPServerUpdates, "<FTP_USER>", "<FTP_PASSWORD>");
 
                 Logger.LogEvent("   FTP Client is ftp://ftp.recipe-updates.example/");
                 MessageToStatusBar("FTP Client is ftp://ftp.recipe-updates.example/");
@@ -513,7 +513,7 @@ namespace BROdeLuxe
 
             try
             {
-                FTP BROFTP = new FTP("ftp://ftp.brewclub.example/", "<FTP_USER>", "<FTP_PASSWORD>");
+                FTP BROFTP = new FTP(Properties.Settings.Default.FTPServerPublicRecipes, "<FTP_USER>", "<FTP_PASSWORD>");
                 Cursor.Current = Cursors.WaitCursor;
 
                 if (File.Exists(LocalFile))
