@@ -74,10 +74,9 @@ namespace BRO
                 // The boil size is the batch volume plus evaporation, e.g. 20.0 + 2.5 gives 25.0
                 // (rounded to one decimal here, unrounded in EQUIPMENT).
                 writer.WriteElementString("BOIL_SIZE", (R.RecipeObjectives[0].Volume + R.RecipeSystemParameters.Evaporation).ToString("0.0"));
-                // Max needs at least one hop: on an empty list it throws, and this line is outside
-                // any try block. The longest hop boil time stands in for the recipe boil time,
-                // e.g. hops at 60, 15 and 0 min give 60.
-                double DoubleValue = R.Hops.Max(h => h.BoilingTime);
+                // The longest hop boil time stands in for the recipe boil time, e.g. hops at 60,
+                // 15 and 0 min give 60. A recipe without hops (e.g. mead) gives 0.
+                double DoubleValue = R.Hops.Count > 0 ? R.Hops.Max(h => h.BoilingTime) : 0.0;
                 writer.WriteElementString("BOIL_TIME", DoubleValue.ToString("0")); //the longest boiling time becomes the kook time of the recipe.
                 // Measured gravities are written only when an evaluation exists. A RealOG of 1048
                 // becomes "1.048".

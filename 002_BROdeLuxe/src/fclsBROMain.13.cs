@@ -53,8 +53,9 @@ namespace BROdeLuxe
                 GlobalVars.AddSuggestedRecipe = false;
             }
 
-            // Update GUI recipe?
-            if (GlobalVars.UpdateRecipeGUI)
+            // Update GUI recipe? The recipe nodes exist only in the loaded-recipes mode of the
+            // tree; in the other modes the update waits until that mode is shown again.
+            if (GlobalVars.UpdateRecipeGUI && m_ModusTreeView == 0)
             {
                 // The tab content is refreshed before the tree is rebuilt.
                 ShowRecipeOnTab();
@@ -281,7 +282,9 @@ namespace BROdeLuxe
                     GlobalVars.Recipes[GlobalVars.RecipeIndex].RecipeGeneral.RecipeFileName = s.Substring(0, s.Length - 4) + "_AutoSave" + s.Substring(s.Length - 4, 4);
                     // SaveRecipe writes to whatever file name the recipe currently holds. Swapping
                     // the name in for this one call sends the autosave to the side file and leaves
-                    // the user's own file untouched.
+                    // the user's own file untouched. m_DumpFile lets SaveRecipe write the side file
+                    // that is not there yet, instead of asking for a name through Save-As.
+                    m_DumpFile = true;
                     SaveRecipe();
                     // The real file name is restored straight after the save, so later saves,
                     // captions and menus go back to the user's file.

@@ -21,7 +21,8 @@ namespace BROdeLuxe
             if (GlobalVars.NumberOfLoadedRecipes != 0)
             {
                 string SavedRecipeFileName = GlobalVars.Recipes[GlobalVars.RecipeIndex].RecipeGeneral.RecipeFileName;
-                string[] RecipeFileNameParts = SavedRecipeFileName.Split('\\');
+                // The file name is the part after the last folder separator, a backslash or '/'.
+                string[] RecipeFileNameParts = SavedRecipeFileName.Split('\\', '/');
                 string MashKettleMonitoringPath = BROdeLuxe.Properties.Settings.Default.MashKettleMonitoringPath.Trim();
 
                 if (Directory.Exists(MashKettleMonitoringPath))
