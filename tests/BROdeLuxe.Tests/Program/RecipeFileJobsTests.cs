@@ -353,6 +353,19 @@ namespace BROdeLuxe.Tests
         }
 
         [Fact]
+        public void SectionImagesShowTheStatusBitOfTheirOwnSection()
+        {
+            F.OpenRecipe(RecipeFile("Bits", ".bro"));
+            Current.Status = BROOnline.KnownRecipeDataInCategory.RCP_OBJ + BROOnline.KnownRecipeDataInCategory.RCP_WAT;
+
+            F.UpdateTreeViewNodeImages();
+
+            TreeNodeCollection Sections = Tree.Nodes[0].Nodes[0].Nodes;
+            Assert.Equal(new[] { "Doelstellingen", "Storting", "Water", "Maischschema" }, new[] { Sections[2].Text, Sections[3].Text, Sections[4].Text, Sections[5].Text });
+            Assert.Equal(new[] { 2, 3, 2, 3 }, new[] { Sections[2].ImageIndex, Sections[3].ImageIndex, Sections[4].ImageIndex, Sections[5].ImageIndex });
+        }
+
+        [Fact]
         public void SuggestionModeListsTheBeerTypesAndOpensTheSuggestedRecipe()
         {
             F.m_ModusTreeView = 2;
