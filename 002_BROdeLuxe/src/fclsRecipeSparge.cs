@@ -33,6 +33,7 @@ namespace BROdeLuxe
 		public Double WerkelijkSGHoofdWort_ORG;
 		public Double pH_ORG;
 		public Double Temperature_ORG;
+		public bool NoSparging_ORG;
 /// <summary>
 /// Declaration of form objects for switching from one to another.
 /// </summary>
@@ -419,6 +420,7 @@ namespace BROdeLuxe
 			WerkelijkSGHoofdWort_ORG = GlobalVars.Recipes[GlobalVars.RecipeIndex].RecipeSparge.RealMainWortInPlato;
 			pH_ORG = GlobalVars.Recipes[GlobalVars.RecipeIndex].RecipeSparge.pH;
 			Temperature_ORG = GlobalVars.Recipes[GlobalVars.RecipeIndex].RecipeSparge.Temperature;
+			NoSparging_ORG = GlobalVars.Recipes[GlobalVars.RecipeIndex].RecipeSparge.NoSparging;
 		}
 /// <summary>
 /// Procedure for checking input values.
@@ -434,6 +436,12 @@ namespace BROdeLuxe
 			// overwrites the status label, so the last failure is the message shown.
 			bool booValidInputData = true;
 			this.toolStripStatusLabel1.Text = "";
+			// The estimated main wort in the unit of the boxes, so typed Brix is checked against Brix.
+			double dblMainWort = Conversions.Convert_SG_Plato(GlobalVars.Recipes[GlobalVars.RecipeIndex].RecipeResults.E_SGHoofdWort);
+			if(m_UnitType == GlobalEnums.UnitRefractometerBrix)
+			{
+				dblMainWort = Conversions.Convert_Plato_Brix(dblMainWort);
+			}
 
 			if(txtS_SpoelenTot.Text.Length == 0 || txtS_SpoelenTot.Text == null || !GlobalFunctions.IsNumeric(txtS_SpoelenTot.Text))
 			{
@@ -444,17 +452,17 @@ namespace BROdeLuxe
 			}
 			else
 			{
-				// Accepted range is 2 up to the estimated main wort converted to Plato from
-				// E_SGHoofdWort. The text is compared as typed.
-				if (Convert.ToDouble(txtS_SpoelenTot.Text) < 2 || Convert.ToDouble(txtS_SpoelenTot.Text) > Conversions.Convert_SG_Plato(GlobalVars.Recipes[GlobalVars.RecipeIndex].RecipeResults.E_SGHoofdWort))
+				// Accepted range is 2 up to the estimated main wort from E_SGHoofdWort, in the
+				// unit shown. The text is compared as typed.
+				if (Convert.ToDouble(txtS_SpoelenTot.Text) < 2 || Convert.ToDouble(txtS_SpoelenTot.Text) > dblMainWort)
 				{
 					txtS_SpoelenTot.BackColor = System.Drawing.Color.Red;
 					booValidInputData = false;
 
 					if(m_UnitType == GlobalEnums.UnitRefractometerBrix)
 					{
-						toolStripStatusLabel1.Text = "Waarde veld 'Spoelen Tot' (" + txtS_SpoelenTot.Text + " " + "°Brix" + ") buiten grenswaarden ( 2 - " + Conversions.Convert_SG_Plato(GlobalVars.Recipes[GlobalVars.RecipeIndex].RecipeResults.E_SGHoofdWort).ToString("#.0") + " " + "°Brix" + ")";
-						Logger.LogEvent("   Value field 'Spoelen Tot' (" + txtS_SpoelenTot.Text + " " + "°Brix" + ") outside limits ( 2 - " + Conversions.Convert_SG_Plato(GlobalVars.Recipes[GlobalVars.RecipeIndex].RecipeResults.E_SGHoofdWort).ToString("#.0") + " " + "°Brix" + ")");
+						toolStripStatusLabel1.Text = "Waarde veld 'Spoelen Tot' (" + txtS_SpoelenTot.Text + " " + "°Brix" + ") buiten grenswaarden ( 2 - " + dblMainWort.ToString("#.0") + " " + "°Brix" + ")";
+						Logger.LogEvent("   Value field 'Spoelen Tot' (" + txtS_SpoelenTot.Text + " " + "°Brix" + ") outside limits ( 2 - " + dblMainWort.ToString("#.0") + " " + "°Brix" + ")");
 					}
 					if(m_UnitType == GlobalEnums.UnitRefractometerPlato)
 					{
@@ -476,9 +484,9 @@ namespace BROdeLuxe
 			}
 			else
 			{
-				// Accepts 75 % to 125 % of the estimated main wort in Plato. For example, an
-				// estimate of 16 accepts 12 to 20.
-				if (Convert.ToDouble(txtS_WerkelijkSGHoofdWort.Text) < 0.75 * Conversions.Convert_SG_Plato(GlobalVars.Recipes[GlobalVars.RecipeIndex].RecipeResults.E_SGHoofdWort) || Convert.ToDouble(txtS_WerkelijkSGHoofdWort.Text) > 1.25 * Conversions.Convert_SG_Plato(GlobalVars.Recipes[GlobalVars.RecipeIndex].RecipeResults.E_SGHoofdWort))
+				// Accepts 75 % to 125 % of the estimated main wort in the unit shown. For example,
+				// an estimate of 16 accepts 12 to 20.
+				if (Convert.ToDouble(txtS_WerkelijkSGHoofdWort.Text) < 0.75 * dblMainWort || Convert.ToDouble(txtS_WerkelijkSGHoofdWort.Text) > 1.25 * dblMainWort)
 				{
 					txtS_WerkelijkSGHoofdWort.BackColor = System.Drawing.Color.Red;
 					booValidInputData = false;
@@ -651,6 +659,10 @@ namespace BROdeLuxe
 			GlobalVars.Recipes[GlobalVars.RecipeIndex].RecipeSparge.RealMainWortInPlato = WerkelijkSGHoofdWort_ORG;
 			GlobalVars.Recipes[GlobalVars.RecipeIndex].RecipeSparge.pH = pH_ORG;
 			GlobalVars.Recipes[GlobalVars.RecipeIndex].RecipeSparge.Temperature = Temperature_ORG;
+			GlobalVars.Recipes[GlobalVars.RecipeIndex].RecipeSparge.NoSparging = NoSparging_ORG;
+			// The Leave handlers and "No Sparging" recalculated with the abandoned values, so the
+			// results are calculated again from the restored ones.
+			GlobalVars.Recipes[GlobalVars.RecipeIndex] = Calculations.CalculateRecipe(GlobalVars.Recipes[GlobalVars.RecipeIndex]);
 
 			this.Close();
 		}

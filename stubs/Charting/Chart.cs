@@ -67,7 +67,11 @@ namespace System.Windows.Forms.DataVisualization.Charting
 				{
 					this.Draw(g, new Rectangle(0, 0, bitmap.Width, bitmap.Height));
 				}
-				bitmap.Save(imageFileName, ImageFormat.Jpeg);
+				// Through a managed stream, so the caller's backslash paths resolve as MONO_IOMAP maps them.
+				using (IO.FileStream file = IO.File.Create(imageFileName))
+				{
+					bitmap.Save(file, ImageFormat.Jpeg);
+				}
 			}
 		}
 
