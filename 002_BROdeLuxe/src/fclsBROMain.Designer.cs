@@ -40,6 +40,7 @@ namespace BROdeLuxe
                             // Cancel hit
                             if (s.Length == 0)
                             {
+                                timer1.Enabled = true;
                                 return;
                             }
                             dblTargetBoilingTime = Convert.ToDouble(s);
@@ -61,6 +62,7 @@ namespace BROdeLuxe
                             // Cancel hit
                             if (s.Length == 0)
                             {
+                                timer1.Enabled = true;
                                 return;
                             }
                             dblMinimumWaterThrowRatio = Convert.ToDouble(s);
@@ -76,6 +78,7 @@ namespace BROdeLuxe
                     {
                         MessageToStatusBar("De verwachte kooktijd is nagenoeg de geplande kooktijd; OptiMaisch L/kg storting hoefde niet uitgevoerd te worden.");
                         Logger.LogEvent("OptiMaisch not needed; destination boiling time ~ estimated boiling time.");
+                        timer1.Enabled = true;
                         return;
                     }
                     // 2) Bepaal water storting L/kg beslag om gewenste kooktijd te halen
@@ -217,6 +220,7 @@ namespace BROdeLuxe
                             // Cancel hit
                             if (s.Length == 0)
                             {
+                                timer1.Enabled = true;
                                 return;
                             }
                             dblTargetBoilingTime = Convert.ToDouble(s);
@@ -233,6 +237,7 @@ namespace BROdeLuxe
                     {
                         MessageToStatusBar("De verwachte kooktijd is nagenoeg de geplande kooktijd; OptiMaisch Spoelen tot 'Plato hoefde niet uitgevoerd te worden.");
                         Logger.LogEvent("OptiMaisch not needed; destination boiling time ~ estimated boiling time.");
+                        timer1.Enabled = true;
                         return;
                     }
                     // 2) Bepaal spoelen tot 'Plato om gewenste kooktijd te halen
@@ -372,6 +377,7 @@ namespace BROdeLuxe
                             // Avoid cancel/close button hit
                             if (s.Length == 0)
                             {
+                                timer1.Enabled = true;
                                 return;
                             }
                             dblTargetBoilingTime = Convert.ToDouble(s);
@@ -393,6 +399,7 @@ namespace BROdeLuxe
                             // Avoid cancel/close button hit
                             if (s.Length == 0)
                             {
+                                timer1.Enabled = true;
                                 return;
                             }
                             dblMinimumWaterThrowRatio = Convert.ToDouble(s);
