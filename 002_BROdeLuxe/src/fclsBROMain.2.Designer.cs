@@ -37,7 +37,7 @@ namespace BROdeLuxe
 
 			MessageToStatusBar("");
 
-			if (!Recipe.CheckOnRecipeStatus(GlobalVars.Recipes[GlobalVars.RecipeIndex], 0))
+			if (GlobalVars.NumberOfLoadedRecipes != 0 && !Recipe.CheckOnRecipeStatus(GlobalVars.Recipes[GlobalVars.RecipeIndex], 0))
 			{
 				Logger.LogEvent("   Recipe status is insufficient to show Characteristics.");
 				return;

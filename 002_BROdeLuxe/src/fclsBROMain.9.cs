@@ -650,8 +650,9 @@ namespace BROdeLuxe
 		{
 			Logger.LogEvent(this.GetType().ToString()+".EditSparge fired.");
 			MessageToStatusBar("");
-			// This status check comes before the loaded-recipe check and indexes Recipes directly.
-			if(!Recipe.CheckOnRecipeStatus(GlobalVars.Recipes[GlobalVars.RecipeIndex],1))
+			// With no recipe loaded the status check is skipped, and the loaded-recipe check below
+			// reports it.
+			if(GlobalVars.NumberOfLoadedRecipes != 0 && !Recipe.CheckOnRecipeStatus(GlobalVars.Recipes[GlobalVars.RecipeIndex],1))
 			{
 				Logger.LogEvent("   Recipe status is insufficient to show Edit Sparge.");
 			}
@@ -695,7 +696,7 @@ namespace BROdeLuxe
 		{
 			Logger.LogEvent(this.GetType().ToString()+".EditHops fired.");
 			MessageToStatusBar("");
-			if(!Recipe.CheckOnRecipeStatus(GlobalVars.Recipes[GlobalVars.RecipeIndex],
+			if(GlobalVars.NumberOfLoadedRecipes != 0 && !Recipe.CheckOnRecipeStatus(GlobalVars.Recipes[GlobalVars.RecipeIndex],
 				1))
 			{
 				Logger.LogEvent("   Recipe status is insufficient to show Edit Hops.");
@@ -841,7 +842,7 @@ namespace BROdeLuxe
 		{
 			Logger.LogEvent(this.GetType().ToString()+".EditEvaluation fired.");
 			MessageToStatusBar("");
-			if(!Recipe.CheckOnRecipeStatus(GlobalVars.Recipes[GlobalVars.RecipeIndex],
+			if(GlobalVars.NumberOfLoadedRecipes != 0 && !Recipe.CheckOnRecipeStatus(GlobalVars.Recipes[GlobalVars.RecipeIndex],
 				0))
 			{
 				Logger.LogEvent("   Recipe status is insufficient to show Evaluation.");
@@ -884,7 +885,7 @@ namespace BROdeLuxe
 		{
 			Logger.LogEvent(this.GetType().ToString()+".EditFermentationAging fired.");
 			MessageToStatusBar("");
-			if(!Recipe.CheckOnRecipeStatus(GlobalVars.Recipes[GlobalVars.RecipeIndex],
+			if(GlobalVars.NumberOfLoadedRecipes != 0 && !Recipe.CheckOnRecipeStatus(GlobalVars.Recipes[GlobalVars.RecipeIndex],
 				0))
 			{
 				Logger.LogEvent("   Recipe status is insufficient to show Fermentation and Aging.");
