@@ -250,7 +250,9 @@ namespace BROdeLuxe.Tests
             Call(F, "ExportSpargeTrace");
             string[] Lines = File.ReadAllLines(Csv);
             Assert.Equal("Liter, Dg Plato, Dg Brix, SG", Lines[0]);
-            Assert.Equal("0," + GlobalVars.Recipes[0].RecipeSparge.SpargeConcentrations[0].ToString("0.0") + ",", Lines[1].Substring(0, Lines[1].LastIndexOf(',', Lines[1].LastIndexOf(',') - 1) + 1));
+            // One row a litre: litre, Plato, Brix, SG.
+            Assert.Equal(GlobalVars.Recipes[0].RecipeSparge.SpargeConcentrations.Count + 2, Lines.Length);
+            Assert.StartsWith("0," + GlobalVars.Recipes[0].RecipeSparge.SpargeConcentrations[0].ToString("0.0") + ",", Lines[1]);
             File.Delete(Csv);
             F.Dispose();
         }
