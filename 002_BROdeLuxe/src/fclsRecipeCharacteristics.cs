@@ -118,8 +118,8 @@ namespace BROdeLuxe
         public void ShowCharacteristics()
         {
             Logger.LogEvent("   " + this.GetType().ToString() + ".ShowCharacteristics fired.");
-            // With an empty list nothing is shown and the designer defaults stay. Otherwise Order
-            // must be a valid index into the list.
+            // With an empty list the designer defaults stay and a default entry is added. Otherwise
+            // Order must be a valid index into the list.
             if (GlobalVars.ListCharacteristics.Count > 0)
             {
 
@@ -427,6 +427,12 @@ namespace BROdeLuxe
                             txtNote.Text = txtNote.Text.Replace("|^", Environment.NewLine);
                     }
                 }
+            }
+            else
+            {
+                // A new recipe has no characteristics yet: one default entry for the first part, as
+                // the evaluation window does, gives OK an entry to write to.
+                GlobalVars.ListCharacteristics.Add(BRO.Characteristics.NewCharacteristics());
             }
         }
 

@@ -277,11 +277,14 @@ namespace BROdeLuxe.Tests
         }
 
         [Fact]
-        public void CharacteristicsNeedOneChoiceAndGiveEachSliderItsPhrase()
+        public void CharacteristicsOfANewRecipeNeedOneChoiceAndGiveEachSliderItsPhrase()
         {
-            LoadRecipe(TestRecipe.Build());
-            GlobalVars.ListCharacteristics[0] = Characteristics.NewCharacteristics();
+            // A new recipe has no characteristics; the window gives OK an entry to write to.
+            Recipe R = TestRecipe.Build();
+            R.RecipeCharacteristics.Clear();
+            LoadRecipe(R);
             fclsRecipeCharacteristics F = new fclsRecipeCharacteristics();
+            Assert.Single(GlobalVars.Recipes[0].RecipeCharacteristics);
             Assert.False(F.CheckInput());
             Assert.Equal("Geen enkele selectie gemaakt!", Field<ToolStripStatusLabel>(F, "toolStripStatusLabel1").Text);
 
