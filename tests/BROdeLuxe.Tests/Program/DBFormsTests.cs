@@ -14,11 +14,6 @@ namespace BROdeLuxe.Tests
     [Collection("Database")]
     public class DBFormsTests
     {
-        private static void Run(Form Form, string Method, params object[] Arguments)
-        {
-            typeof(fclsDBTable).GetMethod(Method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Form, Arguments);
-        }
-
         private static TextBox Field(Form Form, string Column)
         {
             return (TextBox)Form.Controls.Find("txtDB_" + Column, true)[0];
@@ -47,7 +42,7 @@ namespace BROdeLuxe.Tests
 
             Field(Form, "HOPNAAM").Text = Name;
             Field(Form, "ALPHA_VAN").Text = "4.5";
-            Run(Form, "btnDB_Add_Click", null, EventArgs.Empty);
+            TestForms.Click(Form, "btnDB_Add_Click");
 
             // The new row is in the table and in the grid, selected, its ID on screen.
             Assert.True(Exists("SELECT * FROM bro_hops WHERE HOPNAAM = '" + Name + "' AND ALPHA_VAN = 4.5"));
@@ -58,14 +53,14 @@ namespace BROdeLuxe.Tests
             Assert.True(DataBaseFunctions.IsBROTableChanged("bro_hops"));
 
             Field(Form, "ALPHA_VAN").Text = "5.25";
-            Run(Form, "btnDB_Update_Click", null, EventArgs.Empty);
+            TestForms.Click(Form, "btnDB_Update_Click");
 
             Assert.True(Exists("SELECT * FROM bro_hops WHERE ID = " + ID + " AND ALPHA_VAN = 5.25"));
             Assert.Equal("5.25", Grid.Rows[Grid.Rows.Count - 1].Cells["ALPHA_VAN"].FormattedValue.ToString());
             Assert.True(Exists("SELECT * FROM bro_audittraildb WHERE [Table] = 'bro_hops' AND [Event] = 'Record ID# " + ID + " updated.'"));
 
             // The delete button asks first and then runs DeleteRecord.
-            Run(Form, "DeleteRecord");
+            TestForms.Call(Form, "DeleteRecord");
 
             Assert.False(Exists("SELECT * FROM bro_hops WHERE ID = " + ID));
             Assert.Equal(Rows, Grid.Rows.Count);
@@ -94,14 +89,14 @@ namespace BROdeLuxe.Tests
             // Text compares without regard to case, as in Jet.
             Field(Form, "HOPNAAM").Text = "SAAZER";
             Closer.Start();
-            Run(Form, "btnDB_Add_Click", null, EventArgs.Empty);
+            TestForms.Click(Form, "btnDB_Add_Click");
             Closer.Stop();
 
             Assert.Equal("Record bestaat al!", ((StatusStrip)Form.Controls.Find("statusStrip1", true)[0]).Items[0].Text);
 
             Field(Form, "HOPNAAM").Text = "Nieuwe hop";
             Field(Form, "ALPHA_VAN").Text = "4,5";
-            Run(Form, "btnDB_Add_Click", null, EventArgs.Empty);
+            TestForms.Click(Form, "btnDB_Add_Click");
 
             Assert.Equal("Controleer invoer!", ((StatusStrip)Form.Controls.Find("statusStrip1", true)[0]).Items[0].Text);
             Assert.Equal(System.Drawing.Color.Red, Field(Form, "ALPHA_VAN").BackColor);

@@ -4,7 +4,6 @@ using System.IO;
 using System.IO.Compression;
 using System.Linq;
 using System.Reflection;
-using System.Runtime.Serialization;
 using System.Windows.Forms;
 using BRO;
 using Xunit;
@@ -42,21 +41,9 @@ namespace BROdeLuxe.Tests
             Directory.Delete(m_Folder, true);
         }
 
-        private static object Field(object Form, string Name)
-        {
-            return Form.GetType().GetField(Name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(Form);
-        }
-
-        private static void Run(object Form, string Method)
-        {
-            Form.GetType().GetMethod(Method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(Form, null);
-        }
-
         private static fclsBROMain MainForm()
         {
-            fclsBROMain Form = (fclsBROMain)FormatterServices.GetUninitializedObject(typeof(fclsBROMain));
-            GC.SuppressFinalize(Form);
-            Form.toolStripStatusLabelMessages = new ToolStripStatusLabel();
+            fclsBROMain Form = TestForms.MainWindow();
             typeof(fclsBROMain).GetField("toolStripStatusLabelFTP", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(Form, new ToolStripStatusLabel());
             return Form;
         }
@@ -74,10 +61,7 @@ namespace BROdeLuxe.Tests
             {
                 RecipeDataExchange.SaveRecipeBRO(R, R.RecipeGeneral.RecipeFileName);
             }
-            GlobalVars.Recipes.Clear();
-            GlobalVars.Recipes.Add(R);
-            GlobalVars.RecipeIndex = 0;
-            GlobalVars.NumberOfLoadedRecipes = 1;
+            TestForms.LoadRecipe(R);
             GlobalVars.BROGeneral = R.RecipeGeneral;
             GlobalVars.TextRecipe = "Brouwschema Tripel";
             return R.RecipeGeneral.RecipeFileName;
@@ -95,21 +79,21 @@ namespace BROdeLuxe.Tests
             int Before = Mails().Length;
             using (fclsEmailRecipe Form = new fclsEmailRecipe())
             {
-                TextBox To = (TextBox)Field(Form, "txtSE_To");
-                ToolStripStatusLabel Status = (ToolStripStatusLabel)Field(Form, "toolStripStatusLabel1");
-                DataGridView Brewers = (DataGridView)Field(Form, "dataGridView1");
+                TextBox To = TestForms.Get<TextBox>(Form, "txtSE_To");
+                ToolStripStatusLabel Status = TestForms.Get<ToolStripStatusLabel>(Form, "toolStripStatusLabel1");
+                DataGridView Brewers = TestForms.Get<DataGridView>(Form, "dataGridView1");
                 foreach (DataGridViewRow Row in Brewers.Rows)
                 {
                     Row.Cells[0].Value = false;
                 }
 
                 To.Text = "";
-                Run(Form, "SendEmail");
+                TestForms.Call(Form, "SendEmail");
                 Assert.Equal("Geen e-mail adressen geselekteerd!", Status.Text);
                 Assert.Equal(Before, Mails().Length);
 
                 To.Text = "jan@example.org;piet@example.org";
-                Run(Form, "SendEmail");
+                TestForms.Call(Form, "SendEmail");
                 Assert.StartsWith("Email verstuurd op ", Status.Text);
             }
 
@@ -129,7 +113,7 @@ namespace BROdeLuxe.Tests
             fclsBROMain Form = MainForm();
             int Before = Mails().Length;
 
-            Run(Form, "UploadRecipeFTP");
+            TestForms.Call(Form, "UploadRecipeFTP");
 
             // The recipe is saved as .bro without its brewers, and put under the name that was
             // looked for.
@@ -141,7 +125,7 @@ namespace BROdeLuxe.Tests
 
             // A second upload finds the file there and is refused.
             File.WriteAllText(Uploaded, "bestaand recept");
-            Run(Form, "UploadRecipeFTP");
+            TestForms.Call(Form, "UploadRecipeFTP");
             Assert.Equal("/www/downloads/PublicLibrary/Blond.bro bestaat al! Gebruik unieke bestandsnaam.", Form.toolStripStatusLabelMessages.Text);
             Assert.Equal("bestaand recept", File.ReadAllText(Uploaded));
             Assert.Equal(Before + 1, Mails().Length);
@@ -157,7 +141,7 @@ namespace BROdeLuxe.Tests
             File.Delete(Zip);
             ZipFile.CreateFromDirectory(Path.Combine(m_Folder, "zip"), Zip);
 
-            Run(MainForm(), "DownLoadPublicRecipesBROdeLuxeOnline");
+            TestForms.Call(MainForm(), "DownLoadPublicRecipesBROdeLuxeOnline");
 
             Assert.Equal("[Algemeen]\r\nBiernaam=Stout\r\n", File.ReadAllText(GlobalVars.TempPath + "BRO_public_recipes\\Stout.bro"));
         }
@@ -166,13 +150,13 @@ namespace BROdeLuxe.Tests
         public void TheFTPLightIsGreenOnlyWhenTheServerTakesTheLogin()
         {
             fclsBROMain Form = MainForm();
-            ToolStripStatusLabel Light = (ToolStripStatusLabel)Field(Form, "toolStripStatusLabelFTP");
-            Run(Form, "CheckFTPConnection");
+            ToolStripStatusLabel Light = TestForms.Get<ToolStripStatusLabel>(Form, "toolStripStatusLabelFTP");
+            TestForms.Call(Form, "CheckFTPConnection");
             Assert.Equal(Color.Green, Light.BackColor);
 
             // The second stand-in knows the program's user with another password.
             Properties.Settings.Default.FTPServerConnectionCheck = Environment.GetEnvironmentVariable("BRO_TEST_FTP_OTHER_PASSWORD");
-            Run(Form, "CheckFTPConnection");
+            TestForms.Call(Form, "CheckFTPConnection");
             Assert.Equal(Color.Red, Light.BackColor);
         }
     }

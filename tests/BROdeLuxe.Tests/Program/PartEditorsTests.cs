@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Reflection;
-using System.Runtime.Serialization;
 using System.Windows.Forms;
 using BRO;
 using Xunit;
@@ -17,15 +15,10 @@ namespace BROdeLuxe.Tests
     [Collection("Database")]
     public class PartEditorsTests
     {
-        private const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic;
-
         public PartEditorsTests()
         {
             // The closing editor shortens the main form's timer.
-            fclsBROMain Main = (fclsBROMain)FormatterServices.GetUninitializedObject(typeof(fclsBROMain));
-            GC.SuppressFinalize(Main);
-            Main.timer1 = new Timer();
-            fclsBROMain.frmBROMain = Main;
+            TestForms.MainWindow();
             GlobalVars.SourceBeerTypes = "bro_beertypes";
             GlobalVars.RecipeWizzard = false;
         }
@@ -42,22 +35,14 @@ namespace BROdeLuxe.Tests
             R.RecipeMash.WaterGrainRatio = 3.0;
             R.RecipeMash.MashSteps.Add(new MashStep(66.0, 60.0, ""));
             R.Status = Status;
-            GlobalVars.Recipes.Clear();
-            GlobalVars.Recipes.Add(R);
-            GlobalVars.RecipeIndex = 0;
-            GlobalVars.NumberOfLoadedRecipes = 1;
+            TestForms.LoadRecipe(R);
             GlobalVars.UpdateRecipeGUI = false;
             return R;
         }
 
         private static DataGridView Grid(Form Editor, string Name = "dataGridView1")
         {
-            return (DataGridView)Editor.GetType().GetField(Name, Private).GetValue(Editor);
-        }
-
-        private static void Click(Form Editor, string Handler)
-        {
-            typeof(fclsRecipePart).GetMethod(Handler, Private).Invoke(Editor, new object[] { null, EventArgs.Empty });
+            return TestForms.Get<DataGridView>(Editor, Name);
         }
 
         /// <summary>
@@ -65,8 +50,8 @@ namespace BROdeLuxe.Tests
         /// </summary>
         private static void AddRow(Form Editor, params object[] Values)
         {
-            Click(Editor, "btnAddRow_Click");
-            DataGridView G = (DataGridView)typeof(fclsRecipePart).GetField("m_ListGrid", Private).GetValue(Editor);
+            TestForms.Click(Editor, "btnAddRow_Click");
+            DataGridView G = TestForms.Get<DataGridView>(Editor, "m_ListGrid");
             Fill(G.Rows[G.Rows.Count - 1], Values);
         }
 
@@ -95,7 +80,7 @@ namespace BROdeLuxe.Tests
             var Editor = new fclsRecipeObjectives();
             Fill(Grid(Editor).Rows[0], "Dubbel", "20", "6.5", "1014", "20", "5");
 
-            Click(Editor, "btnOK_Click");
+            TestForms.Click(Editor, "btnOK_Click");
 
             AssertOK(R, BROOnline.KnownRecipeDataInCategory.RCP_OBJ);
             Assert.Equal(20.0, R.RecipeObjectives[0].Volume);
@@ -124,7 +109,7 @@ namespace BROdeLuxe.Tests
             Assert.Equal(0.75, Convert.ToDouble(Grid(Editor).Rows[1].Cells[2].Value), 6);
             Assert.Equal(4.0, Convert.ToDouble(Grid(Editor).Rows[1].Cells[3].Value), 6);
 
-            Click(Editor, "btnOK_Click");
+            TestForms.Click(Editor, "btnOK_Click");
 
             AssertOK(R, BROOnline.KnownRecipeDataInCategory.RCP_THROW);
             Assert.Equal(new[] { "Pilsmout", "Carapils" }, R.Fermentables.ConvertAll(F => F.FermentableName));
@@ -144,7 +129,7 @@ namespace BROdeLuxe.Tests
             Fill(Grid(Editor).Rows[0], "Demiwater");
             Grid(Editor).Rows[0].Cells[11].Value = "25";
 
-            Click(Editor, "btnOK_Click");
+            TestForms.Click(Editor, "btnOK_Click");
 
             AssertOK(R, BROOnline.KnownRecipeDataInCategory.RCP_WAT);
             Assert.Equal("Demiwater", R.RecipeWater.Name);
@@ -165,7 +150,7 @@ namespace BROdeLuxe.Tests
             AddRow(Editor, "72", "20", "Versuikering");
             Assert.Equal(2, Grid(Editor, "dataGridView2").Rows.Count);
 
-            Click(Editor, "btnOK_Click");
+            TestForms.Click(Editor, "btnOK_Click");
 
             AssertOK(R, BROOnline.KnownRecipeDataInCategory.RCP_MASH);
             Assert.True(R.RecipeMash.MashViaDecoction);
@@ -190,7 +175,7 @@ namespace BROdeLuxe.Tests
             Assert.Equal(13.0, Convert.ToDouble(Row.Cells[3].Value), 6);
             Assert.Equal(Math.Round(R.RecipeResults.E_OG[0]), Convert.ToDouble(Row.Cells[8].Value), 6);
 
-            Click(Editor, "btnOK_Click");
+            TestForms.Click(Editor, "btnOK_Click");
 
             AssertOK(R, BROOnline.KnownRecipeDataInCategory.RCP_HOP);
             Hop H = R.Hops[0];
@@ -207,7 +192,7 @@ namespace BROdeLuxe.Tests
             var Editor = new fclsRecipeAdditives();
             AddRow(Editor, null, "Korianderzaad", null, null, "12", "gr", "5");
 
-            Click(Editor, "btnOK_Click");
+            TestForms.Click(Editor, "btnOK_Click");
 
             AssertOK(R, BROOnline.KnownRecipeDataInCategory.RCP_ADD);
             Additive A = R.Additives[0];
@@ -223,9 +208,9 @@ namespace BROdeLuxe.Tests
             GlobalVars.Yeasts = R.Yeasts;
             var Editor = new fclsRecipeYeasts();
             Grid(Editor).CurrentCell = Grid(Editor).Rows[0].Cells[1];
-            Click(Editor, "btnDeleteRow_Click");
+            TestForms.Click(Editor, "btnDeleteRow_Click");
 
-            Click(Editor, "btnOK_Click");
+            TestForms.Click(Editor, "btnOK_Click");
 
             AssertOK(R, BROOnline.KnownRecipeDataInCategory.RCP_YST);
             Assert.Single(R.Yeasts);
@@ -241,7 +226,7 @@ namespace BROdeLuxe.Tests
             AddRow(Editor, null, "12", "14", "Hoofdgisting");
             AddRow(Editor, null, "2", "42", "Lageren");
 
-            Click(Editor, "btnOK_Click");
+            TestForms.Click(Editor, "btnOK_Click");
 
             AssertOK(R, BROOnline.KnownRecipeDataInCategory.RCP_FAC);
             string File = Path.Combine(Path.GetTempPath(), "bro_fa_test.bro");
@@ -258,15 +243,15 @@ namespace BROdeLuxe.Tests
             var Editor = new fclsRecipeFermentables();
             Grid(Editor).Rows[0].Cells[1].Value = "90x";
 
-            Click(Editor, "btnOK_Click");
+            TestForms.Click(Editor, "btnOK_Click");
 
             Assert.False(Editor.m_booOKPressed);
-            Assert.Equal("Waarde Percentage (%) (90x) is geen getal!", ((ToolStripStatusLabel)typeof(fclsRecipePart).GetField("toolStripStatusLabel1", Private).GetValue(Editor)).Text);
+            Assert.Equal("Waarde Percentage (%) (90x) is geen getal!", TestForms.Get<ToolStripStatusLabel>(Editor, "toolStripStatusLabel1").Text);
             Assert.Equal(100.0, R.Fermentables[0].Percentage);
             Assert.False(R.RecipeChanged);
 
             GlobalVars.RecipeWizzard = true;
-            Click(Editor, "btnCancel_Click");
+            TestForms.Click(Editor, "btnCancel_Click");
             Assert.Equal(100.0, R.Fermentables[0].Percentage);
             Assert.Equal(BROOnline.KnownRecipeDataInCategory.RCP_OBJ, R.Status);
             Assert.False(GlobalVars.RecipeWizzard);

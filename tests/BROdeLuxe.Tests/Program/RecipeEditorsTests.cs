@@ -4,7 +4,6 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Runtime.Serialization;
 using System.Windows.Forms;
 using BRO;
 using Xunit;
@@ -20,51 +19,20 @@ namespace BROdeLuxe.Tests
     [Collection("Database")]
     public class RecipeEditorsTests
     {
-        private const BindingFlags Members = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
-
-        private static object Call(object Form, string Method, params object[] Arguments)
-        {
-            return Form.GetType().GetMethod(Method, Members).Invoke(Form, Arguments);
-        }
-
-        private static T Field<T>(object Form, string Name)
-        {
-            return (T)Form.GetType().GetField(Name, Members).GetValue(Form);
-        }
-
-        /// <summary>
-        /// Types into the named boxes: pairs of box name and text.
-        /// </summary>
-        private static void Type(object Form, params string[] BoxesAndTexts)
-        {
-            for (int i = 0; i < BoxesAndTexts.Length; i += 2)
-            {
-                Field<Control>(Form, BoxesAndTexts[i]).Text = BoxesAndTexts[i + 1];
-            }
-        }
-
         /// <summary>
         /// The main window as the editors and its own routines reach it, without its start-up,
         /// and the test recipe, calculated, as the only loaded recipe.
         /// </summary>
         private static fclsBROMain LoadRecipe(Recipe R)
         {
-            TestRecipe.UseProgramCulture();
-            fclsBROMain Main = (fclsBROMain)FormatterServices.GetUninitializedObject(typeof(fclsBROMain));
-            GC.SuppressFinalize(Main);
-            Main.toolStripStatusLabelMessages = new ToolStripStatusLabel();
-            Main.timer1 = new System.Windows.Forms.Timer();
-            fclsBROMain.frmBROMain = Main;
-            GlobalVars.Recipes.Clear();
-            GlobalVars.NumberOfLoadedRecipes = 0;
-            GlobalVars.RecipeIndex = 0;
+            TestForms.NoRecipe();
+            fclsBROMain Main = TestForms.MainWindow();
             GlobalVars.RecipeWizzard = false;
             GlobalVars.UpdateRecipeGUI = false;
             GlobalVars.DefaultUnitRefractometer = GlobalEnums.UnitRefractometerBrix;
             if (R != null)
             {
-                GlobalVars.Recipes.Add(Calculations.CalculateRecipe(R));
-                GlobalVars.NumberOfLoadedRecipes = 1;
+                TestForms.LoadRecipe(Calculations.CalculateRecipe(R));
                 GlobalFunctions.PrepareRecipeHelpVars();
             }
             return Main;
@@ -96,28 +64,28 @@ namespace BROdeLuxe.Tests
             LoadRecipe(TestRecipe.Build());
             fclsRecipeSystemParameters F = new fclsRecipeSystemParameters();
 
-            Assert.Equal("30", Field<Control>(F, "txtSysParms_VolumeMashKettle").Text);
-            Assert.Equal("Grainfather", Field<Control>(F, "txtSysParms_Description").Text);
-            Assert.True(Field<CheckBox>(F, "chbSysParms_EquipmentType").Checked);
-            Assert.False(Field<Control>(F, "txtSysParms_VolumeBoilingKettle").Enabled);
+            Assert.Equal("30", TestForms.Get<Control>(F, "txtSysParms_VolumeMashKettle").Text);
+            Assert.Equal("Grainfather", TestForms.Get<Control>(F, "txtSysParms_Description").Text);
+            Assert.True(TestForms.Get<CheckBox>(F, "chbSysParms_EquipmentType").Checked);
+            Assert.False(TestForms.Get<Control>(F, "txtSysParms_VolumeBoilingKettle").Enabled);
 
             // Rows entered before the mouse has been over the grid keep the recipe's values; after
             // that a row of bro_brewequipments fills the boxes.
-            DataGridView Grid = Field<DataGridView>(F, "dataGridView2");
-            Call(F, "dataGridView2_RowEnter", Grid, new DataGridViewCellEventArgs(0, 0));
-            Assert.Equal("Grainfather", Field<Control>(F, "txtSysParms_Description").Text);
+            DataGridView Grid = TestForms.Get<DataGridView>(F, "dataGridView2");
+            TestForms.Call(F, "dataGridView2_RowEnter", Grid, new DataGridViewCellEventArgs(0, 0));
+            Assert.Equal("Grainfather", TestForms.Get<Control>(F, "txtSysParms_Description").Text);
             F.m_booStartUpDone = true;
-            Call(F, "dataGridView2_RowEnter", Grid, new DataGridViewCellEventArgs(0, 0));
-            Assert.Equal(Grid.Rows[0].Cells["DESCRIPTION"].Value.ToString(), Field<Control>(F, "txtSysParms_Description").Text);
-            Assert.Equal(Grid.Rows[0].Cells["Evaporation"].Value.ToString(), Field<Control>(F, "txtSysParms_Evaporatie").Text);
-            Assert.Equal(Grid.Rows[0].Cells["EquipmentType"].Value.ToString() == "1", Field<CheckBox>(F, "chbSysParms_EquipmentType").Checked);
+            TestForms.Call(F, "dataGridView2_RowEnter", Grid, new DataGridViewCellEventArgs(0, 0));
+            Assert.Equal(Grid.Rows[0].Cells["DESCRIPTION"].Value.ToString(), TestForms.Get<Control>(F, "txtSysParms_Description").Text);
+            Assert.Equal(Grid.Rows[0].Cells["Evaporation"].Value.ToString(), TestForms.Get<Control>(F, "txtSysParms_Evaporatie").Text);
+            Assert.Equal(Grid.Rows[0].Cells["EquipmentType"].Value.ToString() == "1", TestForms.Get<CheckBox>(F, "chbSysParms_EquipmentType").Checked);
             Assert.True(F.CheckInput());
 
-            Type(F, "txtSysParms_Evaporatie", "", "txtSysParms_BrouwVerlies", "-1");
+            TestForms.Type(F, "txtSysParms_Evaporatie", "", "txtSysParms_BrouwVerlies", "-1");
             Assert.False(F.CheckInput());
-            Assert.Equal(Color.Red, Field<Control>(F, "txtSysParms_Evaporatie").BackColor);
-            Assert.Equal(Color.Red, Field<Control>(F, "txtSysParms_BrouwVerlies").BackColor);
-            Assert.Equal("Waarde voor BrouwVerlies < 0 L!", Field<ToolStripStatusLabel>(F, "toolStripStatusLabel1").Text);
+            Assert.Equal(Color.Red, TestForms.Get<Control>(F, "txtSysParms_Evaporatie").BackColor);
+            Assert.Equal(Color.Red, TestForms.Get<Control>(F, "txtSysParms_BrouwVerlies").BackColor);
+            Assert.Equal("Waarde voor BrouwVerlies < 0 L!", TestForms.Get<ToolStripStatusLabel>(F, "toolStripStatusLabel1").Text);
             F.Dispose();
         }
 
@@ -130,11 +98,11 @@ namespace BROdeLuxe.Tests
             GlobalVars.UseDefaultBrewMasterInNewRecipe = false;
             // NewRecipe adds the recipe before it reaches the tree and tabs this main window has
             // not got (that error is logged).
-            Call(Main, "RecipeWizard");
+            TestForms.Call(Main, "RecipeWizard");
             Assert.Equal(1, GlobalVars.NumberOfLoadedRecipes);
             Assert.True(GlobalVars.RecipeWizzard);
-            fclsRecipeSystemParameters F = Field<fclsRecipeSystemParameters>(Main, "frmOpenSystemParameters");
-            Assert.True(Field<CheckBox>(F, "chbToggleWizard").Checked);
+            fclsRecipeSystemParameters F = TestForms.Get<fclsRecipeSystemParameters>(Main, "frmOpenSystemParameters");
+            Assert.True(TestForms.Get<CheckBox>(F, "chbToggleWizard").Checked);
 
             // After OK (flags as the button sets them) the form closes into the next step.
             F.m_booOKPressed = true;
@@ -143,10 +111,10 @@ namespace BROdeLuxe.Tests
             Assert.True(GlobalVars.UpdateRecipeGUI);
             Assert.Equal(10, Main.timer1.Interval);
             Form General = Application.OpenForms.Cast<Form>().Single(W => W is fclsRecipeGeneral);
-            Assert.True(Field<CheckBox>(General, "chbToggleWizard").Checked);
+            Assert.True(TestForms.Get<CheckBox>(General, "chbToggleWizard").Checked);
 
             // The window's close button ends the wizard: no next step.
-            Field<CheckBox>(General, "chbWizardBackwards").Checked = true;
+            TestForms.Get<CheckBox>(General, "chbWizardBackwards").Checked = true;
             General.Close();
             Assert.False(GlobalVars.RecipeWizzard);
             Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), W => W is fclsRecipeSystemParameters);
@@ -159,29 +127,29 @@ namespace BROdeLuxe.Tests
             LoadRecipe(R);
             fclsRecipeGeneral F = new fclsRecipeGeneral();
 
-            DataGridView Typed = Field<DataGridView>(F, "dataGridView1");
+            DataGridView Typed = TestForms.Get<DataGridView>(F, "dataGridView1");
             Assert.Equal("Jan", Typed.Rows[0].Cells[0].Value);
             Assert.Equal("piet@example.org", Typed.Rows[1].Cells[1].Value);
             // The lower grid lists bro_brewers, none ticked.
-            DataGridView Known = Field<DataGridView>(F, "dataGridView2");
+            DataGridView Known = TestForms.Get<DataGridView>(F, "dataGridView2");
             Assert.True(Known.Rows.Count > 0);
             Assert.Equal(false, Known.Rows[0].Cells[0].Value);
             // Party-gyling (offered for the two-vessel equipment) switched on.
-            Field<CheckBox>(F, "chbGeneral_PartyGyling").Checked = true;
-            Assert.Equal("Multibrouw/party-gyling aktief!", Field<ToolStripStatusLabel>(F, "toolStripStatusLabel1").Text);
+            TestForms.Get<CheckBox>(F, "chbGeneral_PartyGyling").Checked = true;
+            Assert.Equal("Multibrouw/party-gyling aktief!", TestForms.Get<ToolStripStatusLabel>(F, "toolStripStatusLabel1").Text);
             Assert.True(F.CheckInput());
 
-            Type(F, "txtBeerName", "");
+            TestForms.Type(F, "txtBeerName", "");
             Typed.Rows[1].Cells[1].Value = "piet-at-example";
             Assert.False(F.CheckInput());
-            Assert.Equal(Color.Red, Field<Control>(F, "txtBeerName").BackColor);
+            Assert.Equal(Color.Red, TestForms.Get<Control>(F, "txtBeerName").BackColor);
             Assert.Equal(Color.Red, Typed.Rows[1].Cells[1].Style.BackColor);
 
             // OK first stores the typed brewers with an address that bro_brewers has not got.
             string Name = "Kees " + Guid.NewGuid().ToString("N").Substring(0, 6);
             Typed.Rows[1].Cells[0].Value = Name;
             Typed.Rows[1].Cells[1].Value = "kees@example.org";
-            Call(F, "AddBrewersToDBBrewersList");
+            TestForms.Call(F, "AddBrewersToDBBrewersList");
             bool Stored = DataBaseFunctions.DoesRecordExist(GlobalVars.BROdeLuxeConnectionString, "SELECT * FROM bro_brewers WHERE Name = '" + Name + "' AND Email_Address = 'kees@example.org'");
             // The seed table is what the other tests expect: the brewers added here go again.
             string Database = Path.Combine(Path.GetDirectoryName(Assembly.GetEntryAssembly().Location), "DataBases", "BROdeLuxe.mdb");
@@ -202,20 +170,20 @@ namespace BROdeLuxe.Tests
             fclsRecipeSparge F = new fclsRecipeSparge();
             double Plato = Conversions.Convert_SG_Plato(GlobalVars.Recipes[0].RecipeResults.E_SGHoofdWort);
             double Brix = Conversions.Convert_Plato_Brix(Plato);
-            Assert.Equal("Spoelen tot (°Brix): ", Field<Control>(F, "lblS_SpoelenTot").Text);
+            Assert.Equal("Spoelen tot (°Brix): ", TestForms.Get<Control>(F, "lblS_SpoelenTot").Text);
 
             // Between the main wort in Plato and in Brix: allowed in Brix, refused in Plato.
             string Between = ((Plato + Brix) / 2).ToString("0.0");
-            Type(F, "txtS_WerkelijkSGHoofdWort", (1.24 * Brix).ToString("0.0"), "txtS_SpoelenTot", Between);
+            TestForms.Type(F, "txtS_WerkelijkSGHoofdWort", (1.24 * Brix).ToString("0.0"), "txtS_SpoelenTot", Between);
             Assert.True(F.CheckInput());
-            Type(F, "txtS_SpoelenTot", (Brix + 0.5).ToString("0.0"));
+            TestForms.Type(F, "txtS_SpoelenTot", (Brix + 0.5).ToString("0.0"));
             Assert.False(F.CheckInput());
-            Assert.Contains("( 2 - " + Brix.ToString("#.0") + " °Brix)", Field<ToolStripStatusLabel>(F, "toolStripStatusLabel1").Text);
+            Assert.Contains("( 2 - " + Brix.ToString("#.0") + " °Brix)", TestForms.Get<ToolStripStatusLabel>(F, "toolStripStatusLabel1").Text);
 
-            Field<ComboBox>(F, "cmbSparge_Unit").SelectedIndex = GlobalEnums.UnitRefractometerPlato;
-            Assert.Equal("Spoelen tot (°Plato): ", Field<Control>(F, "lblS_SpoelenTot").Text);
-            Assert.Equal("° Plato", Field<System.Windows.Forms.DataVisualization.Charting.Chart>(F, "chrtSpargeCurve").ChartAreas[0].AxisY.Title);
-            Type(F, "txtS_WerkelijkSGHoofdWort", Plato.ToString("0.0"), "txtS_SpoelenTot", Between);
+            TestForms.Get<ComboBox>(F, "cmbSparge_Unit").SelectedIndex = GlobalEnums.UnitRefractometerPlato;
+            Assert.Equal("Spoelen tot (°Plato): ", TestForms.Get<Control>(F, "lblS_SpoelenTot").Text);
+            Assert.Equal("° Plato", TestForms.Get<System.Windows.Forms.DataVisualization.Charting.Chart>(F, "chrtSpargeCurve").ChartAreas[0].AxisY.Title);
+            TestForms.Type(F, "txtS_WerkelijkSGHoofdWort", Plato.ToString("0.0"), "txtS_SpoelenTot", Between);
             Assert.False(F.CheckInput());
             F.Dispose();
         }
@@ -226,28 +194,28 @@ namespace BROdeLuxe.Tests
             LoadRecipe(TestRecipe.Build());
             Recipe R = GlobalVars.Recipes[0];
             fclsRecipeSparge F = new fclsRecipeSparge();
-            Field<ComboBox>(F, "cmbSparge_Unit").SelectedIndex = GlobalEnums.UnitRefractometerPlato;
+            TestForms.Get<ComboBox>(F, "cmbSparge_Unit").SelectedIndex = GlobalEnums.UnitRefractometerPlato;
             double SpargeWater = R.RecipeResults.E_SpargeWater;
             string MainWort = Conversions.Convert_SG_Plato(R.RecipeResults.E_SGHoofdWort).ToString("0.0");
 
-            Type(F, "txtS_WerkelijkSGHoofdWort", MainWort, "txtS_SpoelenTot", "6.0");
-            Call(F, "txtS_SpoelenTot_Leave", null, EventArgs.Empty);
+            TestForms.Type(F, "txtS_WerkelijkSGHoofdWort", MainWort, "txtS_SpoelenTot", "6.0");
+            TestForms.Click(F, "txtS_SpoelenTot_Leave");
             Assert.Equal(6.0, GlobalVars.Recipes[0].RecipeSparge.SpargeTillDegreePlato);
             Assert.True(GlobalVars.Recipes[0].RecipeResults.E_SpargeWater < SpargeWater);
-            Assert.Equal("Benodigd spoelwater (L): " + GlobalVars.Recipes[0].RecipeResults.E_SpargeWater.ToString("0"), Field<Control>(F, "lblS_VolumeSpoelwater").Text);
-            Assert.Equal(GlobalVars.Recipes[0].RecipeSparge.SpargeConcentrations.Count, Field<System.Windows.Forms.DataVisualization.Charting.Chart>(F, "chrtSpargeCurve").Series["SpargeCurve"].Points.Count);
+            Assert.Equal("Benodigd spoelwater (L): " + GlobalVars.Recipes[0].RecipeResults.E_SpargeWater.ToString("0"), TestForms.Get<Control>(F, "lblS_VolumeSpoelwater").Text);
+            Assert.Equal(GlobalVars.Recipes[0].RecipeSparge.SpargeConcentrations.Count, TestForms.Get<System.Windows.Forms.DataVisualization.Charting.Chart>(F, "chrtSpargeCurve").Series["SpargeCurve"].Points.Count);
 
             // GrainFather equipment may skip sparging: no sparge water, no wort after sparging.
-            Field<CheckBox>(F, "chbS_NoSparging").Checked = true;
+            TestForms.Get<CheckBox>(F, "chbS_NoSparging").Checked = true;
             Assert.True(GlobalVars.Recipes[0].RecipeSparge.NoSparging);
             Assert.Equal(0, GlobalVars.Recipes[0].RecipeResults.E_SpargeWater);
-            Assert.False(Field<Control>(F, "txtS_SpoelenTot").Enabled);
-            Field<CheckBox>(F, "chbS_NoSparging").Checked = false;
+            Assert.False(TestForms.Get<Control>(F, "txtS_SpoelenTot").Enabled);
+            TestForms.Get<CheckBox>(F, "chbS_NoSparging").Checked = false;
 
             // The program makes its Temp folder at start-up.
             Directory.CreateDirectory(GlobalVars.TempPath);
             string Csv = GlobalVars.TempPath + "SpoelCurve_Tripel.csv";
-            Call(F, "ExportSpargeTrace");
+            TestForms.Call(F, "ExportSpargeTrace");
             string[] Lines = File.ReadAllLines(Csv);
             Assert.Equal("Liter, Dg Plato, Dg Brix, SG", Lines[0]);
             // One row a litre: litre, Plato, Brix, SG.
@@ -262,17 +230,17 @@ namespace BROdeLuxe.Tests
         {
             LoadRecipe(TestRecipe.Build());
             fclsRecipeEvaluation F = new fclsRecipeEvaluation();
-            Assert.Equal("19", Field<Control>(F, "txtEvaluation_Volume").Text);
-            Assert.Equal("1053", Field<Control>(F, "txtEvaluation_OG").Text);
+            Assert.Equal("19", TestForms.Get<Control>(F, "txtEvaluation_Volume").Text);
+            Assert.Equal("1053", TestForms.Get<Control>(F, "txtEvaluation_OG").Text);
             // Refractometer readings are kept in Plato and shown in Brix.
-            Assert.Equal(Conversions.Convert_Plato_Brix(13.1).ToString("0.0"), Field<Control>(F, "txtEvaluation_StartSGPlato").Text);
+            Assert.Equal(Conversions.Convert_Plato_Brix(13.1).ToString("0.0"), TestForms.Get<Control>(F, "txtEvaluation_StartSGPlato").Text);
             Assert.True(F.CheckInput());
 
-            Type(F, "txtEvaluation_Volume", "45", "txtEvaluation_OG", "1200", "txtEvaluation_pH", "x");
+            TestForms.Type(F, "txtEvaluation_Volume", "45", "txtEvaluation_OG", "1200", "txtEvaluation_pH", "x");
             Assert.False(F.CheckInput());
-            Assert.Equal(Color.Red, Field<Control>(F, "txtEvaluation_Volume").BackColor);
-            Assert.Equal(Color.Red, Field<Control>(F, "txtEvaluation_OG").BackColor);
-            Assert.Equal(Color.Red, Field<Control>(F, "txtEvaluation_pH").BackColor);
+            Assert.Equal(Color.Red, TestForms.Get<Control>(F, "txtEvaluation_Volume").BackColor);
+            Assert.Equal(Color.Red, TestForms.Get<Control>(F, "txtEvaluation_OG").BackColor);
+            Assert.Equal(Color.Red, TestForms.Get<Control>(F, "txtEvaluation_pH").BackColor);
             F.Dispose();
         }
 
@@ -286,11 +254,11 @@ namespace BROdeLuxe.Tests
             fclsRecipeCharacteristics F = new fclsRecipeCharacteristics();
             Assert.Single(GlobalVars.Recipes[0].RecipeCharacteristics);
             Assert.False(F.CheckInput());
-            Assert.Equal("Geen enkele selectie gemaakt!", Field<ToolStripStatusLabel>(F, "toolStripStatusLabel1").Text);
+            Assert.Equal("Geen enkele selectie gemaakt!", TestForms.Get<ToolStripStatusLabel>(F, "toolStripStatusLabel1").Text);
 
-            Field<TrackBar>(F, "hsbKleur").Value = 4;
-            Call(F, "hsbKleur_Scroll", null, EventArgs.Empty);
-            Assert.Equal("goud", Field<Control>(F, "lblKleurR").Text);
+            TestForms.Get<TrackBar>(F, "hsbKleur").Value = 4;
+            TestForms.Click(F, "hsbKleur_Scroll");
+            Assert.Equal("goud", TestForms.Get<Control>(F, "lblKleurR").Text);
             Assert.True(F.CheckInput());
             F.Dispose();
         }
@@ -300,7 +268,7 @@ namespace BROdeLuxe.Tests
         {
             fclsBROMain Main = LoadRecipe(TestRecipe.Build());
             Recipe R = GlobalVars.Recipes[0];
-            Call(Main, "MaxiMaischVolume");
+            TestForms.Call(Main, "MaxiMaischVolume");
 
             double Volume = GlobalVars.Recipes[0].RecipeObjectives[0].Volume;
             Assert.True(Volume > 20);
@@ -317,7 +285,7 @@ namespace BROdeLuxe.Tests
             fclsBROMain Main = LoadRecipe(TestRecipe.Build());
             using (Answer("200", "90", "2.5"))
             {
-                Call(Main, "OptiMaizeWaterThrowRatioToFulfillDefinedBoilingTime", true, true);
+                TestForms.Call(Main, "OptiMaizeWaterThrowRatioToFulfillDefinedBoilingTime", true, true);
             }
             Assert.NotEqual(3.0, GlobalVars.Recipes[0].RecipeMash.WaterGrainRatio);
             Assert.True(GlobalVars.Recipes[0].RecipeChanged);
@@ -328,7 +296,7 @@ namespace BROdeLuxe.Tests
             Main.timer1.Enabled = true;
             using (Answer((string)null))
             {
-                Call(Main, "OptiMaizeWaterSpoelenTotToFulfillDefinedBoilingTime", true);
+                TestForms.Call(Main, "OptiMaizeWaterSpoelenTotToFulfillDefinedBoilingTime", true);
             }
             Assert.Equal(3.0, GlobalVars.Recipes[0].RecipeSparge.SpargeTillDegreePlato);
             Assert.True(Main.timer1.Enabled);
@@ -340,7 +308,7 @@ namespace BROdeLuxe.Tests
             fclsBROMain Main = LoadRecipe(TestRecipe.Build());
             using (Answer("60", "2.5"))
             {
-                Call(Main, "MaxiMaizeVolumeAndOptiMaizeWater");
+                TestForms.Call(Main, "MaxiMaizeVolumeAndOptiMaizeWater");
             }
             Assert.NotEqual(3.0, GlobalVars.Recipes[0].RecipeMash.WaterGrainRatio);
             Assert.NotEqual(20.0, GlobalVars.Recipes[0].RecipeObjectives[0].Volume);
@@ -354,19 +322,19 @@ namespace BROdeLuxe.Tests
             Recipe R = TestRecipe.Build();
             R.Status = BROOnline.KnownRecipeDataInCategory.RCP_OBJ;
             fclsBROMain Main = LoadRecipe(R);
-            Call(Main, "EditSparge");
-            Assert.Null(Field<Form>(Main, "frmOpenSparge"));
-            Call(Main, "EditEvaluation");
-            Form Evaluation = Field<Form>(Main, "frmOpenEvaluation");
+            TestForms.Call(Main, "EditSparge");
+            Assert.Null(TestForms.Get<Form>(Main, "frmOpenSparge"));
+            TestForms.Call(Main, "EditEvaluation");
+            Form Evaluation = TestForms.Get<Form>(Main, "frmOpenEvaluation");
             Assert.NotNull(Evaluation);
             Evaluation.Dispose();
 
             GlobalVars.Recipes[0].Status = 0;
-            Call(Main, "EditCharacteristics");
-            Assert.Null(Field<Form>(Main, "frmOpenCharacteristics"));
+            TestForms.Call(Main, "EditCharacteristics");
+            Assert.Null(TestForms.Get<Form>(Main, "frmOpenCharacteristics"));
             GlobalVars.Recipes[0].Status = 1 + 2 + 4;
-            Call(Main, "EditSparge");
-            Form Sparge = Field<Form>(Main, "frmOpenSparge");
+            TestForms.Call(Main, "EditSparge");
+            Form Sparge = TestForms.Get<Form>(Main, "frmOpenSparge");
             Assert.NotNull(Sparge);
             Sparge.Dispose();
 
@@ -375,7 +343,7 @@ namespace BROdeLuxe.Tests
             foreach (string Editor in new[] { "EditSparge", "EditHops", "EditEvaluation", "EditFermentationAging", "EditCharacteristics" })
             {
                 Main.toolStripStatusLabelMessages.Text = "";
-                Call(Main, Editor);
+                TestForms.Call(Main, Editor);
                 Assert.Equal(fclsBROMain.INFO_NORECIPEISLOADED, Main.toolStripStatusLabelMessages.Text);
             }
         }

@@ -26,10 +26,7 @@ namespace BROdeLuxe.Tests
         {
             Directory.CreateDirectory(m_Folder);
             Directory.CreateDirectory(GlobalVars.TempPath);
-            TestRecipe.UseProgramCulture();
-            GlobalVars.Recipes.Clear();
-            GlobalVars.NumberOfLoadedRecipes = 0;
-            GlobalVars.RecipeIndex = 0;
+            TestForms.NoRecipe();
             GlobalVars.UseRecipeVersioning = false;
             GlobalVars.DefaultBeerstyle = ViewRecipe.BeerNames.Bjcp;
             GlobalFunctions.SetSourceForBeerTypes();
@@ -49,19 +46,14 @@ namespace BROdeLuxe.Tests
         public void Dispose()
         {
             s_Answer?.Stop();
-            Get<Timer>(F, "tmrAutoSave").Enabled = false;
+            TestForms.Get<Timer>(F, "tmrAutoSave").Enabled = false;
             F.timer1.Enabled = false;
             foreach (string file in Directory.GetFiles(m_Folder))
                 File.SetAttributes(file, FileAttributes.Normal);
             Directory.Delete(m_Folder, true);
         }
 
-        private static T Get<T>(object Form, string Field)
-        {
-            return (T)Form.GetType().GetField(Field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(Form);
-        }
-
-        private TreeView Tree => Get<TreeView>(F, "treeView1");
+        private TreeView Tree => TestForms.Get<TreeView>(F, "treeView1");
 
         private object Run(string Method, params object[] Arguments)
         {
@@ -181,7 +173,7 @@ namespace BROdeLuxe.Tests
             Current.RecipeGeneral.Splits = 2;
             Answer(DialogResult.Cancel);
             Run("SaveRecipeAs");
-            Assert.Equal("BRO bestanden|*.bro|KBG bestanden|*.kbg", Get<SaveFileDialog>(F, "sfdSaveRecipe").Filter);
+            Assert.Equal("BRO bestanden|*.bro|KBG bestanden|*.kbg", TestForms.Get<SaveFileDialog>(F, "sfdSaveRecipe").Filter);
             Assert.Equal("Opslaan als van Recept 1 afgebroken!", F.toolStripStatusLabelMessages.Text);
         }
 
@@ -315,11 +307,11 @@ namespace BROdeLuxe.Tests
 
             fclsRecipesFromPersonalDatabase S = new fclsRecipesFromPersonalDatabase();
             S.Show();
-            Get<TextBox>(S, "txtRecipePDB_BeerName").Text = "Zoekbier";
-            typeof(fclsRecipesFromPersonalDatabase).GetMethod("QueryPDB", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(S, null);
-            DataGridView Grid = Get<DataGridView>(S, "dataGridView1");
+            TestForms.Get<TextBox>(S, "txtRecipePDB_BeerName").Text = "Zoekbier";
+            TestForms.Call(S, "QueryPDB");
+            DataGridView Grid = TestForms.Get<DataGridView>(S, "dataGridView1");
             Assert.Equal("Zoekbier", Grid.Rows[0].Cells["BeerName"].Value);
-            typeof(fclsRecipesFromPersonalDatabase).GetMethod("dataGridView1_RowEnter", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(S, new object[] { Grid, new DataGridViewCellEventArgs(0, 0) });
+            TestForms.Call(S, "dataGridView1_RowEnter", Grid, new DataGridViewCellEventArgs(0, 0));
             S.m_booOKPressed = true;
             S.Close();
 

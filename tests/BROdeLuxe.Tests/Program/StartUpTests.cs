@@ -1,7 +1,3 @@
-using System;
-using System.Reflection;
-using System.Runtime.Serialization;
-using System.Windows.Forms;
 using Utility.ModifyRegistry;
 using Xunit;
 
@@ -14,25 +10,18 @@ namespace BROdeLuxe.Tests
     [Collection("Database")]
     public class StartUpTests
     {
-        private static void Run(fclsBROMain Form, string Method, params object[] Arguments)
-        {
-            typeof(fclsBROMain).GetMethod(Method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(Form, Arguments);
-        }
-
         [Fact]
         public void ASessionIsCountedAndLeavesOneCompleteSessionRow()
         {
-            fclsBROMain Form = (fclsBROMain)FormatterServices.GetUninitializedObject(typeof(fclsBROMain));
-            GC.SuppressFinalize(Form);
-            Form.toolStripStatusLabelMessages = new ToolStripStatusLabel();
+            fclsBROMain Form = TestForms.MainWindow();
             ModifyRegistry Registry = new ModifyRegistry();
             Registry.SubKey = "SOFTWARE\\BROdeLuxe\\BROAnalytics";
             Registry.Write("NofSessions", "41");
             GlobalVars.BROdeLuxeStarted = "14-Dec-2026 10:00:00";
 
             Form.UpdateRegistryBROAnalyticsGeneral();
-            Run(Form, "InsertStartToSessionTable");
-            Run(Form, "UpdateSessionTable", "14-Dec-2026 10:05:00", 300);
+            TestForms.Call(Form, "InsertStartToSessionTable");
+            TestForms.Call(Form, "UpdateSessionTable", "14-Dec-2026 10:05:00", 300);
 
             Assert.Equal(42, GlobalVars.SessionNumber);
             Assert.Equal("42", Registry.Read("NOFSESSIONS"));

@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.IO;
-using System.Reflection;
 using System.Windows.Forms;
 using BRO;
 using Utility.ModifyRegistry;
@@ -21,19 +20,9 @@ namespace BROdeLuxe.Tests
             TestRecipe.UseProgramCulture();
         }
 
-        private static T Get<T>(Form F, string Field)
-        {
-            return (T)F.GetType().GetField(Field, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(F);
-        }
-
-        private static void Click(Form F, string Handler)
-        {
-            F.GetType().GetMethod(Handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(F, new object[] { F, EventArgs.Empty });
-        }
-
         private static string Status(Form F)
         {
-            return Get<ToolStripStatusLabel>(F, "toolStripStatusLabel1").Text;
+            return TestForms.Get<ToolStripStatusLabel>(F, "toolStripStatusLabel1").Text;
         }
 
         /// <summary>
@@ -41,12 +30,7 @@ namespace BROdeLuxe.Tests
         /// </summary>
         private static Recipe LoadRecipe()
         {
-            Recipe R = Calculations.CalculateRecipe(TestRecipe.Build());
-            GlobalVars.Recipes.Clear();
-            GlobalVars.Recipes.Add(R);
-            GlobalVars.RecipeIndex = 0;
-            GlobalVars.NumberOfLoadedRecipes = 1;
-            return R;
+            return TestForms.LoadRecipe(Calculations.CalculateRecipe(TestRecipe.Build()));
         }
 
         [Fact]
@@ -55,28 +39,28 @@ namespace BROdeLuxe.Tests
             using (fclsConversionSugarConcentrations F = new fclsConversionSugarConcentrations())
             {
                 // 12 °Plato: (12 - 0.29328) / 0.091795 = 127.5 g/L, SG 1048.4, 12 * 1.04 = 12.5 °Brix.
-                Get<TextBox>(F, "txtSC_Value").Text = "12";
-                Click(F, "btnSC_Calculate_Click");
-                Assert.Equal("127.5", Get<TextBox>(F, "txtSC_Concentration").Text);
-                Assert.Equal("1048.4", Get<TextBox>(F, "txtSC_SG").Text);
-                Assert.Equal("12.5", Get<TextBox>(F, "txtSC_Brix").Text);
+                TestForms.Get<TextBox>(F, "txtSC_Value").Text = "12";
+                TestForms.Click(F, "btnSC_Calculate_Click");
+                Assert.Equal("127.5", TestForms.Get<TextBox>(F, "txtSC_Concentration").Text);
+                Assert.Equal("1048.4", TestForms.Get<TextBox>(F, "txtSC_SG").Text);
+                Assert.Equal("12.5", TestForms.Get<TextBox>(F, "txtSC_Brix").Text);
 
                 // SG 1048.4 goes back by its own fit: 12.0 °Plato.
-                Get<ComboBox>(F, "cmbSC_Unit").SelectedIndex = 2;
-                Get<TextBox>(F, "txtSC_Value").Text = "1048.4";
-                Click(F, "btnSC_Calculate_Click");
-                Assert.Equal("12.0", Get<TextBox>(F, "txtSC_Plato").Text);
+                TestForms.Get<ComboBox>(F, "cmbSC_Unit").SelectedIndex = 2;
+                TestForms.Get<TextBox>(F, "txtSC_Value").Text = "1048.4";
+                TestForms.Click(F, "btnSC_Calculate_Click");
+                Assert.Equal("12.0", TestForms.Get<TextBox>(F, "txtSC_Plato").Text);
 
                 // Zero Brix has no Plato value (the -9999 sentinel): the results stay.
-                Get<ComboBox>(F, "cmbSC_Unit").SelectedIndex = 3;
-                Get<TextBox>(F, "txtSC_Value").Text = "0";
-                Click(F, "btnSC_Calculate_Click");
+                TestForms.Get<ComboBox>(F, "cmbSC_Unit").SelectedIndex = 3;
+                TestForms.Get<TextBox>(F, "txtSC_Value").Text = "0";
+                TestForms.Click(F, "btnSC_Calculate_Click");
                 Assert.Equal("°Brix mag niet 0 zijn!", Status(F));
-                Assert.Equal("12.0", Get<TextBox>(F, "txtSC_Plato").Text);
+                Assert.Equal("12.0", TestForms.Get<TextBox>(F, "txtSC_Plato").Text);
 
-                Get<TextBox>(F, "txtSC_Value").Text = "twaalf";
-                Click(F, "btnSC_Calculate_Click");
-                Assert.Equal(Color.Red, Get<TextBox>(F, "txtSC_Value").BackColor);
+                TestForms.Get<TextBox>(F, "txtSC_Value").Text = "twaalf";
+                TestForms.Click(F, "btnSC_Calculate_Click");
+                Assert.Equal(Color.Red, TestForms.Get<TextBox>(F, "txtSC_Value").BackColor);
             }
         }
 
@@ -88,9 +72,9 @@ namespace BROdeLuxe.Tests
             using (fclsEBCEstimation F = new fclsEBCEstimation())
             {
                 // 20 EBC = 21.2 / 2.65 = 8.0 SRM, colour (191, 146, 59).
-                Assert.Equal("20", Get<TextBox>(F, "txtEBC_EBC").Text);
-                Assert.Equal("8.0", Get<TextBox>(F, "txtEBC_SRM").Text);
-                Assert.Equal(Color.FromArgb(191, 146, 59).ToArgb(), Get<Panel>(F, "pnlEBC_Color").BackColor.ToArgb());
+                Assert.Equal("20", TestForms.Get<TextBox>(F, "txtEBC_EBC").Text);
+                Assert.Equal("8.0", TestForms.Get<TextBox>(F, "txtEBC_SRM").Text);
+                Assert.Equal(Color.FromArgb(191, 146, 59).ToArgb(), TestForms.Get<Panel>(F, "pnlEBC_Color").BackColor.ToArgb());
             }
         }
 
@@ -101,19 +85,19 @@ namespace BROdeLuxe.Tests
             using (fclsHopStorage F = new fclsHopStorage())
             {
                 // The second hop of the recipe: 4 % alpha acid at HSF 0.9 leaves 3.6 %.
-                Get<ComboBox>(F, "cmbHS_Hop").SelectedIndex = 1;
-                Assert.Equal("3.6", Get<TextBox>(F, "txtHS_EffectiveAlpha").Text);
+                TestForms.Get<ComboBox>(F, "cmbHS_Hop").SelectedIndex = 1;
+                Assert.Equal("3.6", TestForms.Get<TextBox>(F, "txtHS_EffectiveAlpha").Text);
 
-                Get<TextBox>(F, "txtHS_Alpha").Text = "6";
-                Get<TextBox>(F, "txtHS_HopStorageFactor").Text = "0.85";
-                Click(F, "btnHS_Calculate_Click");
-                Assert.Equal("5.1", Get<TextBox>(F, "txtHS_EffectiveAlpha").Text);
+                TestForms.Get<TextBox>(F, "txtHS_Alpha").Text = "6";
+                TestForms.Get<TextBox>(F, "txtHS_HopStorageFactor").Text = "0.85";
+                TestForms.Click(F, "btnHS_Calculate_Click");
+                Assert.Equal("5.1", TestForms.Get<TextBox>(F, "txtHS_EffectiveAlpha").Text);
 
                 // A factor above 1 is no storage loss: refused, the result stays.
-                Get<TextBox>(F, "txtHS_HopStorageFactor").Text = "1.2";
-                Click(F, "btnHS_Calculate_Click");
-                Assert.Equal("5.1", Get<TextBox>(F, "txtHS_EffectiveAlpha").Text);
-                Assert.Equal(Color.Red, Get<TextBox>(F, "txtHS_HopStorageFactor").BackColor);
+                TestForms.Get<TextBox>(F, "txtHS_HopStorageFactor").Text = "1.2";
+                TestForms.Click(F, "btnHS_Calculate_Click");
+                Assert.Equal("5.1", TestForms.Get<TextBox>(F, "txtHS_EffectiveAlpha").Text);
+                Assert.Equal(Color.Red, TestForms.Get<TextBox>(F, "txtHS_HopStorageFactor").BackColor);
             }
         }
 
@@ -127,11 +111,11 @@ namespace BROdeLuxe.Tests
             GlobalVars.Hops = R.Hops;
             using (fclsHopPartitionMagic F = new fclsHopPartitionMagic())
             {
-                DataGridView Grid = Get<DataGridView>(F, "dgvHPM_Hops");
+                DataGridView Grid = TestForms.Get<DataGridView>(F, "dgvHPM_Hops");
                 Assert.True(Grid.Rows[1].Cells["% Bitterheid"].ReadOnly);
                 Grid.Rows[0].Cells["% Bitterheid"].Value = "50";
                 Grid.Rows[2].Cells["% Bitterheid"].Value = "50";
-                Click(F, "btnHPM_Calculate_Click");
+                TestForms.Click(F, "btnHPM_Calculate_Click");
                 Assert.Equal(9.36, GlobalVars.Recipes[0].Hops[0].Amount, 2);
                 Assert.Equal(9.36, GlobalVars.Recipes[0].Hops[2].Amount, 2);
                 Assert.Equal("9", Grid.Rows[2].Cells["Gram"].Value);
@@ -144,21 +128,21 @@ namespace BROdeLuxe.Tests
         {
             using (fclsContinuousHopping F = new fclsContinuousHopping())
             {
-                Get<TextBox>(F, "txtCH_Alpha").Text = "10";
-                Get<TextBox>(F, "txtCH_Volume").Text = "20";
-                Get<TextBox>(F, "txtCH_SG").Text = "1050";
-                Get<TextBox>(F, "txtCH_BoilingTime").Text = "60";
-                Get<TextBox>(F, "txtCH_Interval").Text = "20";
-                Get<TextBox>(F, "txtCH_Gram").Text = "10";
-                Click(F, "btnCH_Calculate_Click");
+                TestForms.Get<TextBox>(F, "txtCH_Alpha").Text = "10";
+                TestForms.Get<TextBox>(F, "txtCH_Volume").Text = "20";
+                TestForms.Get<TextBox>(F, "txtCH_SG").Text = "1050";
+                TestForms.Get<TextBox>(F, "txtCH_BoilingTime").Text = "60";
+                TestForms.Get<TextBox>(F, "txtCH_Interval").Text = "20";
+                TestForms.Get<TextBox>(F, "txtCH_Gram").Text = "10";
+                TestForms.Click(F, "btnCH_Calculate_Click");
                 // Pellets at 60, 40 and 20 minutes: 1.05278 * (0.219104 + 0.192314 + 0.132692)
                 // * 1.1 * 10 g * 10 % * 10 / 20 L = 31.5 EBU.
-                Assert.Equal("3", Get<TextBox>(F, "txtCH_Additions").Text);
-                Assert.Equal("30", Get<TextBox>(F, "txtCH_TotalGram").Text);
-                Assert.Equal("31.5", Get<TextBox>(F, "txtCH_EBU").Text);
+                Assert.Equal("3", TestForms.Get<TextBox>(F, "txtCH_Additions").Text);
+                Assert.Equal("30", TestForms.Get<TextBox>(F, "txtCH_TotalGram").Text);
+                Assert.Equal("31.5", TestForms.Get<TextBox>(F, "txtCH_EBU").Text);
 
-                Get<TextBox>(F, "txtCH_Interval").Text = "0";
-                Click(F, "btnCH_Calculate_Click");
+                TestForms.Get<TextBox>(F, "txtCH_Interval").Text = "0";
+                TestForms.Click(F, "btnCH_Calculate_Click");
                 Assert.Equal("Volume en interval moeten groter dan 0 zijn!", Status(F));
             }
         }
@@ -169,14 +153,14 @@ namespace BROdeLuxe.Tests
             Recipe R = LoadRecipe();
             using (fclsEindBestemming F = new fclsEindBestemming())
             {
-                Get<TextBox>(F, "txtEB_Litres").Text = "12";
-                Click(F, "btnEB_Calculate_Click");
-                Assert.Equal(R.RecipeSparge.SpargeConcentrations[12].ToString("0.0"), Get<TextBox>(F, "txtEB_Plato").Text);
+                TestForms.Get<TextBox>(F, "txtEB_Litres").Text = "12";
+                TestForms.Click(F, "btnEB_Calculate_Click");
+                Assert.Equal(R.RecipeSparge.SpargeConcentrations[12].ToString("0.0"), TestForms.Get<TextBox>(F, "txtEB_Plato").Text);
 
                 // The curve of the test recipe has 16 values, litre 0 to 15.
-                Get<TextBox>(F, "txtEB_Litres").Text = "16";
-                Click(F, "btnEB_Calculate_Click");
-                Assert.Equal("", Get<TextBox>(F, "txtEB_Plato").Text);
+                TestForms.Get<TextBox>(F, "txtEB_Litres").Text = "16";
+                TestForms.Click(F, "btnEB_Calculate_Click");
+                Assert.Equal("", TestForms.Get<TextBox>(F, "txtEB_Plato").Text);
                 Assert.Equal("De spoelcurve loopt van 0 tot 15 L!", Status(F));
             }
         }
@@ -190,10 +174,10 @@ namespace BROdeLuxe.Tests
             RecipeDataExchange.SaveRecipeBRO(R, Path.Combine(Folder, "Tripel.bro"));
             using (fclsFileConverter F = new fclsFileConverter())
             {
-                Get<TextBox>(F, "txtFC_Source").Text = Path.Combine(Folder, "Tripel.bro");
-                Get<ComboBox>(F, "cmbFC_Format").SelectedIndex = 2;
-                Assert.Equal(Path.Combine(Folder, "Tripel.xml"), Get<TextBox>(F, "txtFC_Destination").Text);
-                Click(F, "btnFC_Convert_Click");
+                TestForms.Get<TextBox>(F, "txtFC_Source").Text = Path.Combine(Folder, "Tripel.bro");
+                TestForms.Get<ComboBox>(F, "cmbFC_Format").SelectedIndex = 2;
+                Assert.Equal(Path.Combine(Folder, "Tripel.xml"), TestForms.Get<TextBox>(F, "txtFC_Destination").Text);
+                TestForms.Click(F, "btnFC_Convert_Click");
                 Assert.Equal("Tripel", RecipeDataExchange.OpenRecipeXML(Path.Combine(Folder, "Tripel.xml")).RecipeGeneral.BeerName);
 
                 // Two splits (a party-gyle) do not fit in an XML file, they do in a KBG file.
@@ -201,11 +185,11 @@ namespace BROdeLuxe.Tests
                 R.RecipeGeneral.PartyGyling = true;
                 R.RecipeObjectives.Add(new BROObjectives(10.0, 5.0, 1012.0, 5.0, 20.0, "Blond"));
                 RecipeDataExchange.SaveRecipeBRO(R, Path.Combine(Folder, "Twee.bro"));
-                Get<TextBox>(F, "txtFC_Source").Text = Path.Combine(Folder, "Twee.bro");
-                Click(F, "btnFC_Convert_Click");
+                TestForms.Get<TextBox>(F, "txtFC_Source").Text = Path.Combine(Folder, "Twee.bro");
+                TestForms.Click(F, "btnFC_Convert_Click");
                 Assert.False(File.Exists(Path.Combine(Folder, "Twee.xml")));
-                Get<ComboBox>(F, "cmbFC_Format").SelectedIndex = 1;
-                Click(F, "btnFC_Convert_Click");
+                TestForms.Get<ComboBox>(F, "cmbFC_Format").SelectedIndex = 1;
+                TestForms.Click(F, "btnFC_Convert_Click");
                 Assert.Equal(2, RecipeDataExchange.OpenRecipeKBG(Path.Combine(Folder, "Twee.kbg")).RecipeGeneral.Splits);
             }
             Directory.Delete(Folder, true);
@@ -219,9 +203,9 @@ namespace BROdeLuxe.Tests
             Directory.CreateDirectory(GlobalVars.TempPath);
             using (fclsRecipeSuggestion F = new fclsRecipeSuggestion())
             {
-                ListBox Styles = Get<ListBox>(F, "lstRS_BeerStyles");
+                ListBox Styles = TestForms.Get<ListBox>(F, "lstRS_BeerStyles");
                 Styles.SelectedIndex = Styles.Items.IndexOf("Dubbel");
-                Click(F, "btnRS_Load_Click");
+                TestForms.Click(F, "btnRS_Load_Click");
             }
             Assert.True(GlobalVars.AddSuggestedRecipe);
             Recipe R = RecipeDataExchange.OpenRecipeBRO(GlobalVars.TempPath + "ReceptSuggestie.bro");
@@ -237,7 +221,7 @@ namespace BROdeLuxe.Tests
             Registry.Write("mnuEBCEstimation", "7");
             using (fclsBROAnalytics F = new fclsBROAnalytics())
             {
-                Assert.Contains("mnuEBCEstimation: 7", Get<TextBox>(F, "txtBA_Report").Text);
+                Assert.Contains("mnuEBCEstimation: 7", TestForms.Get<TextBox>(F, "txtBA_Report").Text);
             }
             Registry.DeleteSubKeyTree();
         }
