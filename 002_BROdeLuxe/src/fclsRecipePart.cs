@@ -206,10 +206,7 @@ namespace BROdeLuxe
         {
             for (int Col = 0; Col < Values.Length; Col++)
             {
-                if (Grid.Columns[Col] is DataGridViewComboBoxColumn Combo && Values[Col] != null && !Combo.Items.Contains(Values[Col]))
-                {
-                    Combo.Items.Add(Values[Col]);
-                }
+                OfferChoice(Grid.Columns[Col], Values[Col]);
             }
             int intRow = Grid.Rows.Add(Values);
             if (Grid == m_PickGrid)
@@ -221,11 +218,19 @@ namespace BROdeLuxe
 
         protected void SetCell(DataGridViewRow Row, int Col, object Value)
         {
-            if (Row.DataGridView.Columns[Col] is DataGridViewComboBoxColumn Combo && !Combo.Items.Contains(Value))
+            OfferChoice(Row.DataGridView.Columns[Col], Value);
+            Row.Cells[Col].Value = Value;
+        }
+
+        /// <summary>
+        /// Adds a value a drop-down column lacks to its list, so the cell can hold it.
+        /// </summary>
+        private static void OfferChoice(DataGridViewColumn Column, object Value)
+        {
+            if (Column is DataGridViewComboBoxColumn Combo && Value != null && !Combo.Items.Contains(Value))
             {
                 Combo.Items.Add(Value);
             }
-            Row.Cells[Col].Value = Value;
         }
 
         /// <summary>
