@@ -54,6 +54,7 @@ namespace BROdeLuxe
                 GlobalVars.Hops = GlobalVars.Recipes[GlobalVars.RecipeIndex].Hops;
                 GlobalVars.Additives = GlobalVars.Recipes[GlobalVars.RecipeIndex].Additives;
                 GlobalVars.Yeasts = GlobalVars.Recipes[GlobalVars.RecipeIndex].Yeasts;
+                GlobalVars.FAConditions = GlobalVars.Recipes[GlobalVars.RecipeIndex].FAConditions;
                 GlobalVars.Water = GlobalVars.Recipes[GlobalVars.RecipeIndex].RecipeWater;
                 GlobalVars.Evaluations = GlobalVars.Recipes[GlobalVars.RecipeIndex].RecipeEvaluations;
                 GlobalVars.ListCharacteristics = GlobalVars.Recipes[GlobalVars.RecipeIndex].RecipeCharacteristics;

@@ -197,8 +197,8 @@ namespace BROdeLuxe
                         //Open Connection
                         conn1.Open();
 
-                        //Fill Table
-                        string strSQL = "Select * From " + GlobalVars.SourceBeerTypes + " WHERE ID=" + (treeView1.SelectedNode.Index +1);
+                        //Fill Table; the suggestions are listed in ID order, so the node's position is its row's position.
+                        string strSQL = "Select * From " + GlobalVars.SourceBeerTypes + " ORDER BY ID ASC";
                         OleDbDataAdapter myCommand = new OleDbDataAdapter(strSQL, conn1);
                         myDataTable.Clear();
                         myCommand.Fill(myDataTable);
@@ -206,7 +206,7 @@ namespace BROdeLuxe
                         //Close Connection
                         conn1.Close();
 
-                        string recipe = myDataTable.Rows[0]["RECEPT"].ToString();
+                        string recipe = myDataTable.Rows[treeView1.SelectedNode.Index]["RECEPT"].ToString();
 
                         // Remove the file attribute.  The system thinks that after every boot, it receives a new recipe
                         // from the read-only-marked recipe file.
@@ -386,6 +386,15 @@ namespace BROdeLuxe
                             return;
                         }
 
+                        // A section's recipe becomes the current one, as a double-click on the
+                        // recipe makes it, so its editor shows and changes that recipe.
+                        if (node1.Level == 2)
+                        {
+                            GlobalVars.RecipeIndex = node1.Parent.Index;
+                            SetColorsTreeViewNodes();
+                            tabControl1.SelectedIndex = GlobalVars.RecipeIndex;
+                        }
+
                         if (node1.Text == "Algemeen")
                         {
                             // node1.Parent is assumed to be the recipe node; a top-level node with
@@ -441,10 +450,6 @@ namespace BROdeLuxe
 
                         if (node1.Text == "Spoelen")
                         {
-                            // The status check uses GlobalVars.RecipeIndex, the last recipe
-                            // selected by double-click, while the data is taken from
-                            // node1.Parent.Index. The two can differ when a section of another
-                            // recipe is right-clicked.
                             if (!BRO.Recipe.CheckOnRecipeStatus(GlobalVars.Recipes[GlobalVars.RecipeIndex], 1))
                             {
                                 Logger.LogEvent("   Recipe status is insufficient to show Sparge.");

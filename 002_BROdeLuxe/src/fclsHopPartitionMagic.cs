@@ -31,7 +31,7 @@ namespace BROdeLuxe
             ToolWindowLayout.AddButton(this, "&Afsluiten", 8, 1, (sender, e) => this.Close());
             foreach (Hop H in GlobalVars.Hops)
             {
-                int i = dgvHPM_Hops.Rows.Add(H.Order + 1, H.HopName, H.Usage, H.AlphaPercentage, H.BoilingTime, H.PercentageToTotallBitterness, H.Amount.ToString("0"));
+                int i = dgvHPM_Hops.Rows.Add(H.Order + 1, H.HopName, H.Usage, H.AlphaPercentage, H.BoilingTime, H.PercentageToTotallBitterness.ToString(), H.Amount.ToString("0"));
                 dgvHPM_Hops.Rows[i].Cells["% Bitterheid"].ReadOnly = !IsBitteringHop(H);
             }
         }

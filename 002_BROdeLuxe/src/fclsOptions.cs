@@ -636,7 +636,8 @@ namespace BROdeLuxe
             {
                 // ResetOptions makes the first row of each grid the current one, and RowEnter then
                 // fills the default system parameters, brew water and brew master from that row (a
-                // grid already on its first row fires no RowEnter). Only the controls change; OK
+                // grid already on its first row fires no RowEnter, and a grid not shown yet is left
+                // as it is). Only the controls change; OK
                 // saves them.
                 ResetOptions();
                 toolStripStatusLabel1.Text = "Standaardinstellingen gezet. Met OK worden ze opgeslagen.";
@@ -815,8 +816,9 @@ namespace BROdeLuxe
         /// </summary>
         private void dataGridView1_RowEnter(object sender, DataGridViewCellEventArgs e)
         {
-            // While the constructor loads the grid, the default row selected there stays shown.
-            if (!m_booStartUpDone)
+            // While the constructor loads the grid, and while the grid is first shown (under Mono it
+            // then enters its first row), the default row selected there stays shown.
+            if (!m_booStartUpDone || !dataGridView1.Created)
                 return;
 
             Logger.LogEvent("   " + this.GetType().ToString() + ".dataGridView1_RowEnter fired.");
@@ -842,8 +844,9 @@ namespace BROdeLuxe
         /// </summary>
         private void dataGridView2_RowEnter(object sender, DataGridViewCellEventArgs e)
         {
-            // While the constructor loads the grid, the stored default system parameters stay shown.
-            if (!m_booStartUpDone)
+            // While the constructor loads the grid, and while the grid is first shown (under Mono it
+            // then enters its first row), the stored default system parameters stay shown.
+            if (!m_booStartUpDone || !dataGridView2.Created)
                 return;
 
             Logger.LogEvent("   " + this.GetType().ToString() + ".dataGridView2_RowEnter fired.");
@@ -880,8 +883,9 @@ namespace BROdeLuxe
         /// </summary>
         private void dataGridView3_RowEnter(object sender, DataGridViewCellEventArgs e)
         {
-            // While the constructor loads the grid, the stored default brew master stays shown.
-            if (!m_booStartUpDone)
+            // While the constructor loads the grid, and while the grid is first shown (under Mono it
+            // then enters its first row), the stored default brew master stays shown.
+            if (!m_booStartUpDone || !dataGridView3.Created)
                 return;
 
             Logger.LogEvent("   " + this.GetType().ToString() + ".dataGridView3_RowEnter fired.");

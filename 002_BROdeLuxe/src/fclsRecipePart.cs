@@ -206,7 +206,7 @@ namespace BROdeLuxe
         {
             for (int Col = 0; Col < Values.Length; Col++)
             {
-                OfferChoice(Grid.Columns[Col], Values[Col]);
+                Values[Col] = OfferChoice(Grid.Columns[Col], Values[Col]);
             }
             int intRow = Grid.Rows.Add(Values);
             if (Grid == m_PickGrid)
@@ -218,19 +218,22 @@ namespace BROdeLuxe
 
         protected void SetCell(DataGridViewRow Row, int Col, object Value)
         {
-            OfferChoice(Row.DataGridView.Columns[Col], Value);
-            Row.Cells[Col].Value = Value;
+            Row.Cells[Col].Value = OfferChoice(Row.DataGridView.Columns[Col], Value);
         }
 
         /// <summary>
-        /// Adds a value a drop-down column lacks to its list, so the cell can hold it.
+        /// Adds a value a drop-down column lacks to its list, so the cell can hold it. A number is
+        /// given as its text: under Mono a cell reads what is typed as the type of the value it
+        /// holds and drops a non-number, so Number would never see it.
         /// </summary>
-        private static void OfferChoice(DataGridViewColumn Column, object Value)
+        private static object OfferChoice(DataGridViewColumn Column, object Value)
         {
+            if (Value != null && !(Value is bool)) Value = Convert.ToString(Value);
             if (Column is DataGridViewComboBoxColumn Combo && Value != null && !Combo.Items.Contains(Value))
             {
                 Combo.Items.Add(Value);
             }
+            return Value;
         }
 
         /// <summary>

@@ -36,6 +36,7 @@ namespace BROdeLuxe.Tests
             Assert.Same(Second.Hops, GlobalVars.Hops);
             Assert.Same(Second.RecipeSparge, GlobalVars.Sparge);
             Assert.Same(Second.RecipeSystemParameters, GlobalVars.BROSystemParameters);
+            Assert.Same(Second.FAConditions, GlobalVars.FAConditions);
 
             // An index outside the list keeps the earlier parts; the error is only logged.
             GlobalVars.RecipeIndex = 5;

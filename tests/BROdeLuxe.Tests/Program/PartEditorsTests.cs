@@ -241,12 +241,14 @@ namespace BROdeLuxe.Tests
             Recipe R = Loaded(BROOnline.KnownRecipeDataInCategory.RCP_OBJ);
             GlobalVars.Fermentables = R.Fermentables;
             var Editor = new fclsRecipeFermentables();
-            Grid(Editor).Rows[0].Cells[1].Value = "90x";
+            Editor.Show();
+            TestForms.TypeInCell(Grid(Editor).Rows[0].Cells[1], "90x");
 
             TestForms.Click(Editor, "btnOK_Click");
 
             Assert.False(Editor.m_booOKPressed);
             Assert.Equal("Waarde Percentage (%) (90x) is geen getal!", TestForms.Get<ToolStripStatusLabel>(Editor, "toolStripStatusLabel1").Text);
+            Assert.Equal(System.Drawing.Color.Red, Grid(Editor).Rows[0].Cells[1].Style.BackColor);
             Assert.Equal(100.0, R.Fermentables[0].Percentage);
             Assert.False(R.RecipeChanged);
 

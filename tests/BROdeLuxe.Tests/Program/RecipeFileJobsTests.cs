@@ -358,19 +358,47 @@ namespace BROdeLuxe.Tests
         }
 
         [Fact]
+        public void RightClickOnASectionEditsThatSectionsRecipe()
+        {
+            F.OpenRecipe(RecipeFile("Pils", ".bro"));
+            F.OpenRecipe(RecipeFile("Dubbel", ".bro"));
+            Assert.Equal(1, GlobalVars.RecipeIndex);
+
+            TreeNode General = Tree.Nodes[0].Nodes[0].Nodes[1];
+            Tree.Nodes[0].Nodes[0].Expand();
+            Assert.Equal("Algemeen", General.Text);
+            Run("treeView1_MouseDown", Tree, new MouseEventArgs(MouseButtons.Right, 1, General.Bounds.X + 2, General.Bounds.Y + 2, 0));
+
+            Assert.Equal(0, GlobalVars.RecipeIndex);
+            Assert.Equal(0, F.tabControl1.SelectedIndex);
+            Form Editor = TestForms.Get<Form>(F, "frmOpenGeneral");
+            Assert.Equal("Algemeen Pils", Editor.Text);
+            Editor.Close();
+        }
+
+        [Fact]
         public void SuggestionModeListsTheBeerTypesAndOpensTheSuggestedRecipe()
         {
-            F.m_ModusTreeView = 2;
-            Tree.Nodes.Clear();
-            F.InitializeTreeView("Recept Suggestie per Bierstijl");
-            Run("AddAllRecipeSuggestionsToTreeView");
-            Assert.Equal("C: Dubbel", Tree.Nodes[0].Nodes[2].Text.Trim());
+            // The first style gets the last ID, as a delete and a new row leave them.
+            DataBaseFunctionsTests.Sql("BROdeLuxe.mdb", "UPDATE bro_beertypes SET ID = 1000 WHERE ID = 1");
+            try
+            {
+                F.m_ModusTreeView = 2;
+                Tree.Nodes.Clear();
+                F.InitializeTreeView("Recept Suggestie per Bierstijl");
+                Run("AddAllRecipeSuggestionsToTreeView");
+                Assert.Equal("C: Dubbel", Tree.Nodes[0].Nodes[1].Text.Trim());
 
-            Tree.SelectedNode = Tree.Nodes[0].Nodes[2];
-            Run("treeView1_NodeMouseDoubleClick", F, new TreeNodeMouseClickEventArgs(Tree.SelectedNode, MouseButtons.Left, 2, 0, 0));
+                Tree.SelectedNode = Tree.Nodes[0].Nodes[1];
+                Run("treeView1_NodeMouseDoubleClick", F, new TreeNodeMouseClickEventArgs(Tree.SelectedNode, MouseButtons.Left, 2, 0, 0));
 
-            Assert.Equal(1, GlobalVars.NumberOfLoadedRecipes);
-            Assert.Equal("Dubbel", Current.RecipeGeneral.BeerName);
+                Assert.Equal(1, GlobalVars.NumberOfLoadedRecipes);
+                Assert.Equal("Dubbel", Current.RecipeGeneral.BeerName);
+            }
+            finally
+            {
+                DataBaseFunctionsTests.Sql("BROdeLuxe.mdb", "UPDATE bro_beertypes SET ID = 1 WHERE ID = 1000");
+            }
         }
 
         [Fact]

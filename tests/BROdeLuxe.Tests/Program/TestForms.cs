@@ -78,6 +78,19 @@ namespace BROdeLuxe.Tests
         }
 
         /// <summary>
+        /// Types the text over a cell of a shown grid, as a user does, and ends the edit.
+        /// </summary>
+        public static void TypeInCell(DataGridViewCell Cell, string Text)
+        {
+            DataGridView Grid = Cell.DataGridView;
+            Grid.CurrentCell = Cell;
+            Grid.BeginEdit(true);
+            Grid.EditingControl.Text = Text;
+            Grid.NotifyCurrentCellDirty(true);
+            Grid.EndEdit();
+        }
+
+        /// <summary>
         /// The recipe as the only loaded recipe.
         /// </summary>
         public static Recipe LoadRecipe(Recipe R)

@@ -111,10 +111,16 @@ namespace BROdeLuxe.Tests
             GlobalVars.Hops = R.Hops;
             using (fclsHopPartitionMagic F = new fclsHopPartitionMagic())
             {
+                F.Show();
                 DataGridView Grid = TestForms.Get<DataGridView>(F, "dgvHPM_Hops");
                 Assert.True(Grid.Rows[1].Cells["% Bitterheid"].ReadOnly);
-                Grid.Rows[0].Cells["% Bitterheid"].Value = "50";
-                Grid.Rows[2].Cells["% Bitterheid"].Value = "50";
+                TestForms.TypeInCell(Grid.Rows[0].Cells["% Bitterheid"], "abc");
+                TestForms.Click(F, "btnHPM_Calculate_Click");
+                Assert.Equal("% Bitterheid van " + R.Hops[0].HopName + " niet numeriek!", TestForms.Get<ToolStripStatusLabel>(F, "toolStripStatusLabel1").Text);
+                Assert.False(R.RecipeChanged);
+
+                TestForms.TypeInCell(Grid.Rows[0].Cells["% Bitterheid"], "50");
+                TestForms.TypeInCell(Grid.Rows[2].Cells["% Bitterheid"], "50");
                 TestForms.Click(F, "btnHPM_Calculate_Click");
                 Assert.Equal(9.36, GlobalVars.Recipes[0].Hops[0].Amount, 2);
                 Assert.Equal(9.36, GlobalVars.Recipes[0].Hops[2].Amount, 2);

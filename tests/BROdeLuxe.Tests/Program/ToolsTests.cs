@@ -365,23 +365,33 @@ namespace BROdeLuxe.Tests
         }
 
         [Fact]
-        public void OptionsKeepTheKwbgPathTheDefaultWaterAndTellTheMainWindowAfterOk()
+        public void OptionsKeepTheKwbgPathAndTheDefaultsAndTellTheMainWindowAfterOk()
         {
             TestForms.NoRecipe();
             TestForms.MainWindow();
             Properties.Settings.Default.KWBGMember = true;
+            Properties.Settings.Default.Evaporation = 4;
             fclsOptions F = new fclsOptions();
+            F.Show();
             try
             {
-                // The KWBG tab is the last one; its path box feeds what OK saves.
+                // Showing a grid's tab enters its first row under Mono; the stored defaults stay.
                 TabControl Tabs = TestForms.Get<TabControl>(F, "tabOptions");
+                Tabs.SelectedTab = TestForms.Get<TabPage>(F, "tabSysParms");
+                Application.DoEvents();
+                Assert.Equal("4", Text(F, "txtOpt0_Evaporatie"));
+
+                // The KWBG tab is the last one; its path box feeds what OK saves.
                 TabPage Kwbg = Tabs.TabPages[Tabs.TabCount - 1];
                 Assert.Equal("KWBG", Kwbg.Text);
                 Kwbg.Controls[0].Controls[1].Text = "/tmp/maischketel";
                 Assert.Equal("/tmp/maischketel", TestForms.Get<string>(F, "TextBoxValue"));
 
                 // The water profile picked in the grid is what OK loads from the database.
-                TestForms.Call(F, "dataGridView1_RowEnter", null, new DataGridViewCellEventArgs(0, 1));
+                Tabs.SelectedTab = TestForms.Get<TabPage>(F, "tabBrewWater");
+                Application.DoEvents();
+                DataGridView Waters = TestForms.Get<DataGridView>(F, "dataGridView1");
+                Waters.CurrentCell = Waters.Rows[1].Cells[0];
                 Assert.Equal("2", Text(F, "txtDB_ID"));
                 TestForms.Call(F, "SetDefaultBrewWater");
                 Assert.Equal("Demiwater", GlobalVars.Water.Name);
@@ -401,6 +411,7 @@ namespace BROdeLuxe.Tests
             }
             finally
             {
+                F.Close();
                 Properties.Settings.Default.KWBGMember = false;
                 GlobalVars.UpdateOptionsInGUI = false;
             }
