@@ -206,7 +206,7 @@ namespace BROdeLuxe
                         //Close Connection
                         conn1.Close();
 
-                        string recipe = myDataTable.Rows[treeView1.SelectedNode.Index]["RECEPT"].ToString();
+                        string recipe = myDataTable.Rows[node1.Index]["RECEPT"].ToString();
 
                         // Remove the file attribute.  The system thinks that after every boot, it receives a new recipe
                         // from the read-only-marked recipe file.
@@ -235,7 +235,7 @@ namespace BROdeLuxe
                         OpenRecipe(GlobalVars.TempPath + "ReceptSuggestie.bro");
 
                         //Update Statusbar
-                        MessageToStatusBar("Recept " + GlobalVars.RecipeIndex + ": " + myDataTable.Rows[0]["BIERTYPE"].ToString() + " geselecteerd en geladen.");
+                        MessageToStatusBar("Recept " + GlobalVars.RecipeIndex + ": " + myDataTable.Rows[node1.Index]["BIERTYPE"].ToString() + " geselecteerd en geladen.");
                     }
                     catch (Exception ex)
                     {

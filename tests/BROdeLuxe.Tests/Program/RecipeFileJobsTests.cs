@@ -394,6 +394,7 @@ namespace BROdeLuxe.Tests
 
                 Assert.Equal(1, GlobalVars.NumberOfLoadedRecipes);
                 Assert.Equal("Dubbel", Current.RecipeGeneral.BeerName);
+                Assert.Equal("Recept 0: Dubbel geselecteerd en geladen.", F.toolStripStatusLabelMessages.Text);
             }
             finally
             {
