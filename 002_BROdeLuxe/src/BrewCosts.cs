@@ -649,9 +649,9 @@ namespace BROdeLuxe
                     for (int i = 0; i < dataGridView1.Rows.Count - 1; i++)
                     {
                         // Cells are joined with bare commas and no quoting. The import reads
-                        // fields back by position, so a comma inside a cell would shift every
-                        // later field.
-                        sr.WriteLine(dataGridView1.Rows[i].Cells[0].Value.ToString() + @"," + dataGridView1.Rows[i].Cells[1].Value + "," + dataGridView1.Rows[i].Cells[2].Value + "," + dataGridView1.Rows[i].Cells[3].Value + "," + dataGridView1.Rows[i].Cells[4].Value + "," + dataGridView1.Rows[i].Cells[5].Value);
+                        // fields back by position, so commas in the description become spaces,
+                        // as in GetShoppingList.
+                        sr.WriteLine(dataGridView1.Rows[i].Cells[0].Value.ToString() + @"," + Convert.ToString(dataGridView1.Rows[i].Cells[1].Value).Replace(",", " ") + "," + dataGridView1.Rows[i].Cells[2].Value + "," + dataGridView1.Rows[i].Cells[3].Value + "," + dataGridView1.Rows[i].Cells[4].Value + "," + dataGridView1.Rows[i].Cells[5].Value);
                     }
 
                     for (int i = 0; i < dataGridView2.Rows.Count - 1; i++)
@@ -854,7 +854,9 @@ namespace BROdeLuxe
 
             if (File.Exists(GlobalVars.TempPath + @"BrewCosts_" + GlobalVars.Recipes[GlobalVars.RecipeIndex].RecipeGeneral.BeerName + @".csv"))
             {
+                InitializationDone = false;
                 ImportExistingBrewCosts();
+                InitializationDone = true;
                 CalculateCosts();
             }
         }

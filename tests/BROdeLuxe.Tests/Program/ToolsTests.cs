@@ -257,6 +257,12 @@ namespace BROdeLuxe.Tests
                 Assert.Contains("Te betalen:" + Environment.NewLine + "Jan: E-300.00" + Environment.NewLine + "Piet: E150.00" + Environment.NewLine + "Kees: E150.00", Invoice);
                 Assert.Contains("Harvest,Kees,25", File.ReadAllText(Csv));
 
+                // A comma in a description goes out as a space, so Import reads each field back in its column.
+                TestForms.Get<DataGridView>(F, "dataGridView1").Rows[0].Cells[1].Value = "Verzendkosten, DHL";
+                TestForms.Call(F, "CreateImportExportFile");
+                TestForms.Call(F, "ImportExistingBrewCosts");
+                Assert.Equal("600.00", TestForms.Get<DataGridView>(F, "dataGridView1").Rows[0].Cells[2].Value);
+
                 // A letter in a quantity marks the cell and stops the report.
                 TestForms.Get<DataGridView>(F, "dataGridView1").Rows[0].Cells[0].Value = "1a";
                 Assert.False(F.CheckInput());
