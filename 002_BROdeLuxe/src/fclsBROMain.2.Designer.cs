@@ -1040,7 +1040,8 @@ namespace BROdeLuxe
 
         try
         {
-            System.Data.OleDb.OleDbConnection MyConnection = new System.Data.OleDb.OleDbConnection();
+            using (System.Data.OleDb.OleDbConnection MyConnection = new System.Data.OleDb.OleDbConnection())
+            {
             System.Data.OleDb.OleDbDataAdapter MyCommand = new System.Data.OleDb.OleDbDataAdapter();
 
             DataSet DS = new DataSet();
@@ -1070,6 +1071,7 @@ namespace BROdeLuxe
             }
 
             return Klasse;
+            }
         }
         catch (Exception ex)
         {

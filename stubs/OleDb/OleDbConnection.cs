@@ -12,7 +12,7 @@ namespace System.Data.OleDb
     /// empty database. Close frees the SQLite commands and readers made on the connection, so the
     /// file is not held open between uses.
     /// </summary>
-    public class OleDbConnection
+    public class OleDbConnection : IDisposable
     {
         private SqliteConnection m_Sqlite;
         private readonly List<IDisposable> m_Opened = new List<IDisposable>();
@@ -46,6 +46,11 @@ namespace System.Data.OleDb
                 m_Sqlite.Dispose();
                 m_Sqlite = null;
             }
+        }
+
+        public void Dispose()
+        {
+            Close();
         }
 
         /// <summary>
