@@ -138,6 +138,8 @@ namespace BROdeLuxe {
         MessageToStatusBar("Bestand " + OpenFileName + " niet gevonden!");
         Logger.LogEvent("File " + OpenFileName + " not found!");
       } else {
+        bool blnBlankRecipeAdded = false;
+        int intPreviousRecipeIndex = GlobalVars.RecipeIndex;
         try {
           #region Open Recipe file
 
@@ -145,6 +147,7 @@ namespace BROdeLuxe {
           // RecipeIndex must point at that new last slot before any of the code below runs.
           GlobalVars.Recipes.Add(Recipe.NewRecipe());
           GlobalVars.NumberOfLoadedRecipes++;
+          blnBlankRecipeAdded = true;
           // if recipe exists and is in Recipes array
           if (GlobalVars.NumberOfLoadedRecipes >= 1) {
             GlobalVars.RecipeIndex = GlobalVars.NumberOfLoadedRecipes - 1;
@@ -164,6 +167,7 @@ namespace BROdeLuxe {
           if (OpenFileName.Substring(OpenFileName.Length - 3).ToUpper() == "KBG") {
             GlobalVars.Recipes[GlobalVars.RecipeIndex] = RecipeDataExchange.OpenRecipeKBG(OpenFileName);
           }
+          blnBlankRecipeAdded = false;
           Logger.LogEvent("   " + OpenFileName + " to be loaded.");
 
           // generate GUID for recipe if missing
@@ -323,6 +327,11 @@ namespace BROdeLuxe {
           Logger.LogError(strError);
           MessageToStatusBar(ERROR_EXCEPTION);
           Logger.LogEvent("Error in fclsBROMain.OpenRecipe! See also Error Log.");
+          if (blnBlankRecipeAdded) {
+            GlobalVars.Recipes.RemoveAt(GlobalVars.Recipes.Count - 1);
+            GlobalFunctions.DecreaseNumberOfLoadedRecipesByOne();
+            GlobalVars.RecipeIndex = intPreviousRecipeIndex;
+          }
 
           // This message replaces the generic error text on the status bar with the name of the
           // file that failed.

@@ -130,6 +130,13 @@ namespace BROdeLuxe.Tests
             F.OpenRecipe(Path.Combine(m_Folder, "Weg.bro"));
             Assert.Equal(6, GlobalVars.NumberOfLoadedRecipes);
             Assert.Equal("Bestand " + Path.Combine(m_Folder, "Weg.bro") + " niet gevonden!", F.toolStripStatusLabelMessages.Text);
+
+            // Nor does a damaged file, and the current recipe stays current.
+            File.WriteAllText(Path.Combine(m_Folder, "Kapot.xml"), "<RECIPES><RECIPE>");
+            F.OpenRecipe(Path.Combine(m_Folder, "Kapot.xml"));
+            Assert.Equal(6, GlobalVars.Recipes.Count);
+            Assert.Equal(6, GlobalVars.NumberOfLoadedRecipes);
+            Assert.Equal(5, GlobalVars.RecipeIndex);
         }
 
         [Fact]
