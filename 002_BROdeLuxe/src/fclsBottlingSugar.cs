@@ -267,9 +267,9 @@ namespace BROdeLuxe
             if (CheckInput())
             {
                 CalculateAmountSugarNeeded();
+                Logger.LogEvent("   BottlingSugar calculated.");
+                toolStripStatusLabel1.Text = "Berekening hoeveelheid suiker ter afvulling succesvol afgerond.";
             }// if
-            Logger.LogEvent("   BottlingSugar calculated.");
-            toolStripStatusLabel1.Text = "Berekening hoeveelheid suiker ter afvulling succesvol afgerond.";
         }// btnBottlingSugar_OK_Click
 
         #endregion
@@ -391,7 +391,7 @@ namespace BROdeLuxe
         {
             // All three columns hold numbers as text. Comparing them as doubles sorts 300 before
             // 1000, which a string compare would not.
-            if (e.Column.Index == 0 || e.Column.Index == 1 || e.Column.Index == 2)
+            if ((e.Column.Index == 0 || e.Column.Index == 1 || e.Column.Index == 2) && e.CellValue1 != null && e.CellValue2 != null)
             {
                 e.SortResult = Double.Parse(e.CellValue1.ToString()).CompareTo(Double.Parse(e.CellValue2.ToString()));
 
