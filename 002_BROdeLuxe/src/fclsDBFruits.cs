@@ -371,6 +371,7 @@ namespace BROdeLuxe
                 }
                 catch (Exception ex)
                 {
+                    m_cnADONetConnection.Close();
                     Logger.LogEvent("   Error in " + this.GetType().ToString() + ".btnDB_Delete_Click. See also Error log.");
                     toolStripStatusLabel1.Text = "Error in " + this.GetType().ToString() + ".btnDB_Delete_Click. See also Error log.";
                     Logger.LogError(ex.ToString());
@@ -465,6 +466,7 @@ namespace BROdeLuxe
                 }
                 catch (Exception ex)
                 {
+                    m_cnADONetConnection.Close();
                     Logger.LogEvent("   Error in " + this.GetType().ToString() + ".btnDB_Add_Click. See also Error log.");
                     toolStripStatusLabel1.Text = "Error in " + this.GetType().ToString() + ".btnDB_Add_Click. See also Error log.";
                     Logger.LogError(ex.ToString());
@@ -537,6 +539,7 @@ namespace BROdeLuxe
                 }
                 catch (Exception ex)
                 {
+                    m_cnADONetConnection.Close();
                     Logger.LogEvent("   Error in " + this.GetType().ToString() + ".btnDB_Update_Click. See also Error log.");
                     toolStripStatusLabel1.Text = "Error in " + this.GetType().ToString() + ".btnDB_Update_Click. See also Error log.";
                     Logger.LogError(ex.ToString());
@@ -803,6 +806,7 @@ namespace BROdeLuxe
                                         "(VRUCHTNAAM, SUIKER_VAN, SUIKER_TOT, OPMERKING) " +
                                         "VALUES (@VRUCHTNAAM, @SUIKER_VAN, @SUIKER_TOT, @OPMERKING)";
 
+                                    if (m_cnADONetConnection.State != ConnectionState.Open) m_cnADONetConnection.Open();
                                     // Create the command object
                                     OleDbCommand cmdQuery = new OleDbCommand(strQuery, m_cnADONetConnection);
 
