@@ -266,6 +266,9 @@ namespace BROdeLuxe {
                     toolStripStatusLabel1.Text = "Record ID# " + txtDB_ID.Text + " succesvol verwijderd.";
                     UpdateDataGridView();
                 } catch (Exception ex) {
+                    if (m_cnADONetConnection.State == ConnectionState.Open) {
+                        m_cnADONetConnection.Close();
+                    }
                     Logger.LogEvent("   Error in " + this.GetType().ToString() + ".btnDB_Delete_Click. See also Error log.");
                     toolStripStatusLabel1.Text = "Error in " + this.GetType().ToString() + ".btnDB_Delete_Click. See also Error log.";
                     Logger.LogError(ex.ToString());
@@ -303,7 +306,7 @@ namespace BROdeLuxe {
                         // of the VALUES list, since binding is positional.
                         cmd.Parameters.AddWithValue("@NAAM", this.txtDB_Name.Text);
                         cmd.Parameters.AddWithValue("@BESCHRIJVING", this.txtDB_Description.Text);
-                        cmd.Parameters.AddWithValue("@ALC_VAN", this.txtDB_Alc_Van.Text);
+                        cmd.Parameters.AddWithValue("@ALC_VAN", this.txtDB_Alc_Van.Text.Length == 0 ? (object)DBNull.Value : this.txtDB_Alc_Van.Text);
                         cmd.Parameters.AddWithValue("@ALC_TOT", this.txtDB_Alc_Tot.Text);
                         cmd.Parameters.AddWithValue("@OPMERKING", this.txtDB_Note.Text);
                         cmd.ExecuteNonQuery();
@@ -321,6 +324,9 @@ namespace BROdeLuxe {
                         dataGridView1.Rows[Index - 1].Selected = true;
                     }
                 } catch (Exception ex) {
+                    if (m_cnADONetConnection.State == ConnectionState.Open) {
+                        m_cnADONetConnection.Close();
+                    }
                     Logger.LogEvent("   Error in " + this.GetType().ToString() + ".btnDB_Add_Click. See also Error log.");
                     toolStripStatusLabel1.Text = "Error in " + this.GetType().ToString() + ".btnDB_Add_Click. See also Error log.";
                     Logger.LogError(ex.ToString());
@@ -346,7 +352,7 @@ namespace BROdeLuxe {
                     // it sits in the WHERE clause at the end.
                     cmd.Parameters.AddWithValue("@NAAM", this.txtDB_Name.Text);
                     cmd.Parameters.AddWithValue("@BESCHRIJVING", this.txtDB_Description.Text);
-                    cmd.Parameters.AddWithValue("@ALC_VAN", this.txtDB_Alc_Van.Text);
+                    cmd.Parameters.AddWithValue("@ALC_VAN", this.txtDB_Alc_Van.Text.Length == 0 ? (object)DBNull.Value : this.txtDB_Alc_Van.Text);
                     cmd.Parameters.AddWithValue("@ALC_TOT", this.txtDB_Alc_Tot.Text);
                     cmd.Parameters.AddWithValue("@OPMERKING", this.txtDB_Note.Text);
                     cmd.Parameters.AddWithValue("@ID", this.txtDB_ID.Text);
@@ -364,6 +370,9 @@ namespace BROdeLuxe {
                     dataGridView1.Rows[RowIndex].Selected = true;
                     toolStripStatusLabel1.Text = "Record ID# " + txtDB_ID.Text + " succesvol ge-updated.";
                 } catch (Exception ex) {
+                    if (m_cnADONetConnection.State == ConnectionState.Open) {
+                        m_cnADONetConnection.Close();
+                    }
                     Logger.LogEvent("   Error in " + this.GetType().ToString() + ".btnDB_Update_Click. See also Error log.");
                     toolStripStatusLabel1.Text = "Error in " + this.GetType().ToString() + ".btnDB_Update_Click. See also Error log.";
                     Logger.LogError(ex.ToString());
@@ -529,10 +538,13 @@ namespace BROdeLuxe {
                                         Logger.LogEvent("   Record '" + strArray[0].Trim() + "' already exists (thus not added again).");
                                     } else {
                                         sqlQueryString = "INSERT INTO bro_meadtypes (NAAM, BESCHRIJVING, ALC_VAN, ALC_TOT, OPMERKING) VALUES (@NAAM, @BESCHRIJVING, @ALC_VAN, @ALC_TOT, @OPMERKING)";
+                                        if (m_cnADONetConnection.State != ConnectionState.Open) {
+                                            m_cnADONetConnection.Open();
+                                        }
                                         OleDbCommand cmd = new OleDbCommand(sqlQueryString, m_cnADONetConnection);
                                         cmd.Parameters.AddWithValue("@NAAM", strArray[0].Trim());
                                         cmd.Parameters.AddWithValue("@BESCHRIJVING", strArray[1].Trim());
-                                        cmd.Parameters.AddWithValue("@ALC_VAN", strArray[2].Trim());
+                                        cmd.Parameters.AddWithValue("@ALC_VAN", strArray[2].Trim().Length == 0 ? (object)DBNull.Value : strArray[2].Trim());
                                         cmd.Parameters.AddWithValue("@ALC_TOT", strArray[3].Trim());
                                         cmd.Parameters.AddWithValue("@OPMERKING", strArray[4].Trim());
                                         cmd.ExecuteNonQuery();
