@@ -576,7 +576,7 @@ namespace BROdeLuxe
                     {
                         // Maak een Characteristics object aan en vul het met standaard waarden
 
-                        BRO.Characteristics characteristics = new BRO.Characteristics("", "", "", "", "", "", "", new DateTime(), (byte)0, "");
+                        BRO.Characteristics characteristics = new BRO.Characteristics("", "", "", "", "", "", "", DateTime.Today, (byte)0, "");
                         // The new entry takes the label texts of the part just saved, so the next
                         // part opens at the same slider positions.
                         characteristics.Colour = this.lblKleurR.Text;
