@@ -614,9 +614,13 @@ namespace BROdeLuxe
             }
             else
             {
-                // More parts remain, so the form stays open and loads the next entry. That entry
-                // must already exist at the new Order.
+                // More parts remain, so the form stays open and loads the next entry. A default
+                // entry is added first when none exists yet at the new Order.
                 groupBox1.Text = " Metingen multibrouw bier, deel " + (Order + 1).ToString() + " ";
+                if (GlobalVars.Evaluations.Count <= Order)
+                {
+                    GlobalVars.Evaluations.Add(new BRO.Evaluation(0.0, 0.0, 0.0, "", 0, -1.0, -1.0, -9999.0));
+                }
 
                 // Display data
                 txtEvaluation_Volume.Text = GlobalVars.Evaluations[Order].RealVolume.ToString();
@@ -956,12 +960,12 @@ namespace BROdeLuxe
         private void txtEvaluation_StartSGPlato_Leave(object sender, EventArgs e)
         {
             // Check user input is valid
-            if (!CheckInput()) return;
+            bool booInputValid = CheckInput();
 
             // Stores the converted Plato value as soon as the field is left. A later unit change
             // re-renders from the stored value, and without this store a freshly typed reading
             // would be replaced by the old one.
-            if (txtEvaluation_StartSGPlato.Text.Length > 0 && txtEvaluation_StartSGPlato.Text != null)
+            if (txtEvaluation_StartSGPlato.Text.Length > 0 && GlobalFunctions.IsNumeric(txtEvaluation_StartSGPlato.Text))
             {
                 // Degrees Brix
                 if (m_UnitType == 0)
@@ -975,15 +979,17 @@ namespace BROdeLuxe
                 }
             }
 
+            if (!booInputValid) return;
+
             toolStripStatusLabel1.Text = lblEvaluation_StartSGPlato.Text + " " + txtEvaluation_StartSGPlato.Text;
         }
 
         private void txtEvaluation_EndSGPlato_Leave(object sender, EventArgs e)
         {
             // Check user input is valid
-            if (!CheckInput()) return;
+            bool booInputValid = CheckInput();
 
-            if (txtEvaluation_EndSGPlato.Text.Length > 0 && txtEvaluation_EndSGPlato.Text != null)
+            if (txtEvaluation_EndSGPlato.Text.Length > 0 && GlobalFunctions.IsNumeric(txtEvaluation_EndSGPlato.Text))
             {
                 // Degrees Brix
                 if (m_UnitType == 0)
@@ -996,6 +1002,8 @@ namespace BROdeLuxe
                     GlobalVars.Evaluations[Order].RealEndPlato = Convert.ToDouble(txtEvaluation_EndSGPlato.Text);
                 }
             }
+
+            if (!booInputValid) return;
 
             toolStripStatusLabel1.Text = lblEvaluation_EndSGPlato.Text + " " + txtEvaluation_EndSGPlato.Text;
         }

@@ -241,6 +241,12 @@ namespace BROdeLuxe.Tests
             Assert.Equal(Color.Red, TestForms.Get<Control>(F, "txtEvaluation_Volume").BackColor);
             Assert.Equal(Color.Red, TestForms.Get<Control>(F, "txtEvaluation_OG").BackColor);
             Assert.Equal(Color.Red, TestForms.Get<Control>(F, "txtEvaluation_pH").BackColor);
+
+            // A reading typed while other fields are still wrong is kept when the unit changes.
+            TestForms.Type(F, "txtEvaluation_StartSGPlato", "12");
+            TestForms.Call(F, "txtEvaluation_StartSGPlato_Leave", null, EventArgs.Empty);
+            TestForms.Get<ComboBox>(F, "cmbEvaluation_Unit").SelectedIndex = 1;
+            Assert.Equal(Conversions.Convert_Brix_Plato(12).ToString("0.0"), TestForms.Get<Control>(F, "txtEvaluation_StartSGPlato").Text);
             F.Dispose();
         }
 
