@@ -748,7 +748,7 @@ namespace BROdeLuxe
         {
             // The lower grid has no placeholder row, so every valid index has a name cell with a
             // value.
-            if (e.RowIndex < dataGridView2.RowCount)
+            if (e.RowIndex >= 0 && e.RowIndex < dataGridView2.RowCount)
             {
                  toolStripStatusLabel1.Text = "Checked/unchecked brouwer uit Brouwers database in rij " + e.RowIndex.ToString() + " (" + dataGridView2.Rows[e.RowIndex].Cells[1].Value.ToString() + ")";
             }
@@ -766,7 +766,7 @@ namespace BROdeLuxe
         {
             // RowCount - 1 skips the new-row placeholder, whose empty name cell would throw on
             // ToString().
-            if (e.RowIndex < (dataGridView1.RowCount - 1))
+            if (e.RowIndex >= 0 && e.RowIndex < (dataGridView1.RowCount - 1))
             {
                  toolStripStatusLabel1.Text = "Brouwer geselecteerd in rij " + e.RowIndex.ToString() + " (" + dataGridView1.Rows[e.RowIndex].Cells[0].Value.ToString() + ")";
             }

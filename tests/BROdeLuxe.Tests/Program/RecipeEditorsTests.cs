@@ -134,6 +134,8 @@ namespace BROdeLuxe.Tests
             DataGridView Known = TestForms.Get<DataGridView>(F, "dataGridView2");
             Assert.True(Known.Rows.Count > 0);
             Assert.Equal(false, Known.Rows[0].Cells[0].Value);
+            // A click on a column header (row -1) leaves the grid as it is.
+            TestForms.Call(F, "dataGridView2_CellContentClick", null, new DataGridViewCellEventArgs(1, -1));
             // Party-gyling (offered for the two-vessel equipment) switched on.
             TestForms.Get<CheckBox>(F, "chbGeneral_PartyGyling").Checked = true;
             Assert.Equal("Multibrouw/party-gyling aktief!", TestForms.Get<ToolStripStatusLabel>(F, "toolStripStatusLabel1").Text);
