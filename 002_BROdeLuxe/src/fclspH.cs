@@ -319,7 +319,7 @@ namespace BROdeLuxe
             
             // The additive is written on closing, not on calculating. It uses whatever amount and
             // target are in the fields at that moment.
-            if (chbpH_AddToRecipe.Checked)
+            if (chbpH_AddToRecipe.Checked && txtpH_ml_Add.Text.Length > 0)
             {
                 AddAcidToAdditives();
                 GlobalVars.Recipes[GlobalVars.RecipeIndex].RecipeChanged = true;
