@@ -25,19 +25,19 @@ namespace Brewing.Transforms
 	    public void WriteElementStringFullEnd(string nodeName, int nodeValue)
         {
             // Integers are also written with two decimals, e.g. 60 becomes "60.00".
-            WriteElementStringFullEnd(nodeName, System.String.Format("{0:F2}", nodeValue));
+            WriteElementStringFullEnd(nodeName, System.String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F2}", nodeValue));
         }
 
 	    public void WriteElementStringFullEnd(string nodeName, float nodeValue)
         {
             // Floats and doubles use four decimals, e.g. 1.052 becomes "1.0520".
-            WriteElementStringFullEnd(nodeName, System.String.Format("{0:F4}", nodeValue));
+            WriteElementStringFullEnd(nodeName, System.String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F4}", nodeValue));
         }
 
 	    public void WriteElementStringFullEnd(string nodeName, double nodeValue)
         {
             //make sure to pass a double and not a string formatted as a double
-            WriteElementStringFullEnd(nodeName, System.String.Format("{0:F4}", nodeValue));
+            WriteElementStringFullEnd(nodeName, System.String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F4}", nodeValue));
         }
 
         public void WriteElementStringFullEnd(string localName, string value)

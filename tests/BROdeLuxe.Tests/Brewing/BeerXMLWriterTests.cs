@@ -9,7 +9,7 @@ using Xunit;
 namespace BROdeLuxe.Tests.Brewing
 {
     /// <summary>
-    /// The writer formats numbers in the current culture: the tests write with "." decimals.
+    /// The writer writes numbers with "." decimals in any culture: the tests write in one with ",".
     /// </summary>
     public class BeerXMLWriterTests : System.IDisposable
     {
@@ -27,7 +27,7 @@ namespace BROdeLuxe.Tests.Brewing
 
         public BeerXMLWriterTests()
         {
-            Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("nl-NL");
         }
 
         public void Dispose()
