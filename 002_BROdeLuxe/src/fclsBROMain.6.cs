@@ -135,6 +135,8 @@ namespace BROdeLuxe
         {
             Logger.LogEvent(this.GetType().ToString() + ".OpenRecipe fired.");
             this.MessageToStatusBar("");
+            bool blnBlankRecipeAdded = false;
+            int intPreviousRecipeIndex = GlobalVars.RecipeIndex;
             try
             {
                 string ConvertedFile = "";
@@ -150,6 +152,7 @@ namespace BROdeLuxe
 
                     // Update recording and selection values
                     GlobalVars.NumberOfLoadedRecipes = GlobalVars.NumberOfLoadedRecipes + 1;
+                    blnBlankRecipeAdded = true;
                     if (GlobalVars.NumberOfLoadedRecipes >= 1)
                     {
                         GlobalVars.RecipeIndex = GlobalVars.NumberOfLoadedRecipes - 1;
@@ -248,6 +251,7 @@ namespace BROdeLuxe
 
                             break;
                     }
+                    blnBlankRecipeAdded = false;
                     Logger.LogEvent("   " + this.ofdOpenRecipe.FileName + " to be loaded.");
 
                     // Check for empty GUID
@@ -420,6 +424,12 @@ namespace BROdeLuxe
                 Logger.LogError(sMsg);
                 this.MessageToStatusBar(fclsBROMain.ERROR_EXCEPTION);
                 Logger.LogEvent("Error in fclsBROMain.OpenRecipe! See also Error Log.");
+                if (blnBlankRecipeAdded)
+                {
+                    GlobalVars.Recipes.RemoveAt(GlobalVars.Recipes.Count - 1);
+                    GlobalFunctions.DecreaseNumberOfLoadedRecipesByOne();
+                    GlobalVars.RecipeIndex = intPreviousRecipeIndex;
+                }
             }
         } // procedure OpenRecipe()
 
