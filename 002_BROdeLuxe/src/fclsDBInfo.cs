@@ -284,6 +284,7 @@ public class fclsDBInfo : Form
         }
         catch (Exception e)
         {
+            m_cnADONetConnection.Close();
             BROdeLuxe.Logger.LogEvent("   Error in fclsDBInfo.LoadLogTableIntoGrid. See also Error log.");
             BROdeLuxe.Logger.LogError(e.ToString());
         }
@@ -319,6 +320,7 @@ public class fclsDBInfo : Form
         }
         catch (Exception e)
         {
+            m_cnADONetConnection.Close();
             BROdeLuxe.Logger.LogEvent("   Error in fclsDBInfo.LoadSessionTableIntoGrid. See also Error log.");
             BROdeLuxe.Logger.LogError(e.ToString());
         }
@@ -353,6 +355,7 @@ public class fclsDBInfo : Form
         }
         catch (Exception e)
         {
+            m_cnADONetConnection.Close();
             BROdeLuxe.Logger.LogEvent("   Error in fclsDBInfo.LoadSaveRecipesLogIntoGrid. See also Error log.");
             BROdeLuxe.Logger.LogError(e.ToString());
         }
