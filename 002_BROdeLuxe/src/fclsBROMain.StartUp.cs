@@ -14,7 +14,7 @@ namespace BROdeLuxe
 {
     public partial class fclsBROMain : System.Windows.Forms.Form
     {
-        #region "Great Floodle"
+        #region "StartUp"
         private void SaveCopyOfBROdeLuxePersonalRecipesDataBase(bool BackUpDB)
         {
             Logger.LogEvent(this.GetType().ToString() + ".SaveCopyOfBROdeLuxePersonalRecipesDataBase fired.");
