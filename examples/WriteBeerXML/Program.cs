@@ -27,8 +27,6 @@ namespace WriteBeerXML
             recipe.Yeast = new Yeast { Name = "American Ale", Lab = "Wyeast", CatNumber = "1056", Temp = 19, AttenLow = 73, AttenHigh = 77 };
             recipe.Mash = new Mash { ScheduleName = "Single Infusion", Graintemp = 20, saccharification_rest_temp = 67, saccharification_rest_time = 60, mash_out_rest_temp = 76, mash_out_rest_time_min = 10 };
 
-            // The writer formats numbers in the current culture; BeerXML wants "." decimals.
-            System.Threading.Thread.CurrentThread.CurrentCulture = System.Globalization.CultureInfo.InvariantCulture;
             string path = args.Length > 0 ? args[0] : "Example.xml";
             new BeerXMLWriter().WriteBeerXMLFile(recipe, path);
             System.Console.WriteLine("Written: " + System.IO.Path.GetFullPath(path));
