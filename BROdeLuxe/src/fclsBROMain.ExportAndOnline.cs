@@ -105,6 +105,11 @@ namespace BROdeLuxe
                         MessageToStatusBar("Het geladen recept is met een nieuwere BROdeLuxe2 versie gemaakt dan deze versie. Kontroleren op update?");
                         Logger.LogEvent("The loaded recipe has been composed with a newer version of BROdeLuxe2 than the version that is used to open it. Check for update?");
                     }
+                    else if ((VersionFromRecipeMainPart < VersionCurrentMainPart) && i != 2)
+                    {
+                        // The first part that differs decides: 0.9.0.0 is older than 1.0.0.0.
+                        break;
+                    }
                 }
 
                 if (boolNewerVersionUsed)
@@ -341,6 +346,10 @@ namespace BROdeLuxe
                             {
                                 NewerVersionAvailable = true;
                             }
+                            else if ((Convert.ToInt32(PartsVersionLatest[i]) < Convert.ToInt32(PartsVersionCurrent[i])) && i != 2)
+                            {
+                                break;
+                            }
                         }
 
                         if (NewerVersionAvailable)
@@ -356,7 +365,7 @@ namespace BROdeLuxe
                                 else
                                 {
                                     // Only Exe package
-                                    LocalFile = GlobalVars.TempPath + PatchFile;
+                                    LocalFile = GlobalVars.TempPath + Path.GetFileName(PatchFile);
                                     RemoteFile = RemotePath + PatchFile;
                                 }
 

@@ -413,6 +413,12 @@ namespace BROdeLuxe.Tests
         public void RecipeOfANewerVersionOffersTheUpdateCheck()
         {
             GlobalVars.CheckForBROdeLuxeUpdateAtStartUp = false;
+            // An older version asks nothing, also when a later part of it is higher.
+            string[] Parts = BROdeLuxeInformation.GetApplicationVersion().Split('.');
+            Answer(DialogResult.Yes);
+            F.OpenRecipe(RecipeFile("Ouder", ".bro", "BROdeLuxe " + (int.Parse(Parts[0]) - 1) + "." + (int.Parse(Parts[1]) + 1) + ".0.0"));
+            Assert.False(GlobalVars.CheckForBROdeLuxeUpdateAtStartUp);
+
             Answer(DialogResult.Yes);
             F.OpenRecipe(RecipeFile("Nieuwer", ".bro", "BROdeLuxe 9.0.0.0"));
             Assert.True(GlobalVars.CheckForBROdeLuxeUpdateAtStartUp);
