@@ -786,7 +786,7 @@ namespace BROdeLuxe
                     break;
                 case "bro_sysinfo":
                     // This column list must match the order of the fields in bro_sysinfo.csv. F1
-                    // is the ID, F2 the version, and F3..F21 are the change flags in the order
+                    // is the ID, F2 the version, and F3..F22 are the change flags in the order
                     // given here.
                     sqlStr = "INSERT INTO [" + BROtable.Trim() + "] (ID, BROdeLuxe_Version, " +
                              "bro_additives_changed, bro_beertypes_changed, bro_beertypes_bkg_changed, " +
@@ -794,8 +794,8 @@ namespace BROdeLuxe
                              "bro_volumes_changed, bro_waterprofiles_changed, bro_yeasts_changed, " +
                              "bro_pdb_changed, bro_brewequipments_changed, bro_inventory_changed, " +
                              "bro_sessiontable_changed, bro_sysinfo_changed, bro_audittraildb_changed, bro_deviations_changed, " +
-                             "bro_saverecipelog_changed, bro_fruits_changed, bro_sweeteners_changed) " +
-                             "SELECT F1, F2, F3, F4, F5, F6, F7, F8, F9, F10, F11, F12, F13, F14, F15, F16, F17, F18, F19, F20, F21 " +
+                             "bro_saverecipelog_changed, bro_fruits_changed, bro_sweeteners_changed, bro_meadtypes_changed) " +
+                             "SELECT F1, F2, F3, F4, F5, F6, F7, F8, F9, F10, F11, F12, F13, F14, F15, F16, F17, F18, F19, F20, F21, F22 " +
                              "FROM [Text;FMT=Delimited;HDR=NO;DATABASE=" + GlobalVars.DataBasesPath + "].[" + BROtable.Trim() + ".csv]";
                     break;
                 case "bro_volumes":
@@ -885,7 +885,12 @@ namespace BROdeLuxe
                             // Every value is followed by ';'. The trailing one is cut off when the
                             // line is written, for example "1;Pils;x;" becomes "1;Pils;x".
                             // Database nulls concatenate as empty text, giving an empty field.
-                            val += dbDataTable.Rows[i][j] + delimiter;
+                            // A value holding ';' or '"' is written between double quotes, its
+                            // quotes doubled, so the import reads it back as one field.
+                            string field = dbDataTable.Rows[i][j].ToString();
+                            if (field.Contains(delimiter) || field.Contains("\""))
+                                field = "\"" + field.Replace("\"", "\"\"") + "\"";
+                            val += field + delimiter;
                         }
                         // Only the bro_beertypes (SourceBeerTypes) has the '*' acting as a divider in the recipe.
                         // For this table, the record is written to csv-file replacing [Environment.NewLine] with '|^'

@@ -1,7 +1,9 @@
 // Stand-in for the Jet 4.0 OLE DB provider (System.Data.OleDb.OleDbCommand): runs the program's
 // Access SQL on SQLite, translating the few Access forms that SQLite does not know.
+using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
+using System.Text;
 using System.Text.RegularExpressions;
 using Mono.Data.Sqlite;
 
@@ -17,7 +19,8 @@ namespace System.Data.OleDb
     ///   '2024-03-15 00:00:00' (two-digit years up to 29 are 20xx, the others 19xx);
     /// - INSERT INTO t (columns) SELECT F1, F2, ... FROM [Text;...;DATABASE=folder].[file.csv], the
     ///   Jet text driver, reads the file itself: one row per line, fields separated by ';', Fn being
-    ///   the n-th field and an empty field NULL.
+    ///   the n-th field and an empty field NULL; a field between double quotes may hold ';' and
+    ///   doubled quotes.
     /// </summary>
     public class OleDbCommand
     {
@@ -115,15 +118,38 @@ namespace System.Data.OleDb
                 {
                     if (line.Length == 0)
                         continue;
-                    string[] values = line.Split(';');
+                    List<string> values = SplitLine(line);
                     insert.Parameters.Clear();
                     foreach (int index in fieldIndex)
-                        insert.Parameters.Add(new SqliteParameter { Value = index < values.Length && values[index].Length > 0 ? values[index] : (object)DBNull.Value });
+                        insert.Parameters.Add(new SqliteParameter { Value = index < values.Count && values[index].Length > 0 ? values[index] : (object)DBNull.Value });
                     rows += insert.ExecuteNonQuery();
                 }
                 transaction.Commit();
             }
             return rows;
+        }
+
+        private static List<string> SplitLine(string line)
+        {
+            List<string> values = new List<string>();
+            StringBuilder field = new StringBuilder();
+            bool quoted = false;
+            for (int i = 0; i < line.Length; i++)
+            {
+                if (quoted && line[i] == '"' && i + 1 < line.Length && line[i + 1] == '"')
+                    field.Append(line[++i]);
+                else if (line[i] == '"' && (quoted || field.Length == 0))
+                    quoted = !quoted;
+                else if (line[i] == ';' && !quoted)
+                {
+                    values.Add(field.ToString());
+                    field.Clear();
+                }
+                else
+                    field.Append(line[i]);
+            }
+            values.Add(field.ToString());
+            return values;
         }
     }
 }

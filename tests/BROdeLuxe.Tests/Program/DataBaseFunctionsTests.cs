@@ -150,6 +150,30 @@ namespace BROdeLuxe.Tests
         }
 
         [Fact]
+        public void AnExportedTableIsReadBackWholeWhenItIsCreatedAgain()
+        {
+            Sql("BROdeLuxe.mdb", "INSERT INTO bro_fruits (ID, VRUCHTNAAM, SUIKER_VAN, SUIKER_TOT, OPMERKING) VALUES (99, 'Bramen', 5, 8, 'Rijp; \"wild\" geplukt')");
+            Sql("BROdeLuxe.mdb", "UPDATE bro_sysinfo SET bro_sweeteners_changed = 1, bro_meadtypes_changed = 0 WHERE ID = 1");
+            try
+            {
+                foreach (string table in new[] { "bro_fruits", "bro_sysinfo" })
+                {
+                    Assert.True(DataBaseFunctions.ExportTableAsCSV(table));
+                    Sql("BROdeLuxe.mdb", "DROP TABLE " + table);
+                    DataBaseFunctions.CreateBROdeLuxeTable(table);
+                    DataBaseFunctions.ImportCSVFileAsBROdeLuxeTable(table);
+                }
+
+                Assert.True(DataBaseFunctions.DoesRecordExist(Con, "SELECT * FROM bro_fruits WHERE ID = 99 AND OPMERKING = 'Rijp; \"wild\" geplukt'"));
+                Assert.True(DataBaseFunctions.DoesRecordExist(Con, "SELECT * FROM bro_sysinfo WHERE ID = 1 AND bro_sweeteners_changed = 1 AND bro_meadtypes_changed = 0"));
+            }
+            finally
+            {
+                Sql("BROdeLuxe.mdb", "DELETE FROM bro_fruits WHERE ID = 99");
+            }
+        }
+
+        [Fact]
         public void AJetDateLiteralComparesWithTheStoredBrewDate()
         {
             string guid = Guid.NewGuid().ToString();
