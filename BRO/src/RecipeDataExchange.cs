@@ -103,7 +103,7 @@ namespace BRO
                     // reader multiplies by 1000 again.
                     writer.WriteElementString("FG", (R.RecipeObjectives[0].FG / 1000.0).ToString("0.000"));
                     writer.WriteElementString("EBU", R.RecipeObjectives[0].EBU.ToString("0"));
-                    // CO2 is stored ten times larger internally, e.g. 50 is written as 5.0. The
+                    // CO2 (gr/L) is written a tenth of its value, e.g. 5.0 is written as 0.5. The
                     // reader multiplies by 10.
                     writer.WriteElementString("CO2", (R.RecipeObjectives[0].CO2Percentage / 10.0).ToString("0.0"));
                 }
@@ -595,8 +595,8 @@ namespace BRO
             {
                 List<BROObjectives> Objectives = new List<BROObjectives>();
                 // These paths have no leading "//", so they are evaluated from the document root.
-                // FG and CO2 are scaled back to internal units: FG "1.012" becomes 1012, CO2 "5.0"
-                // becomes 50.
+                // FG and CO2 are scaled back to internal units: FG "1.012" becomes 1012, CO2 "0.5"
+                // becomes 5.0 gr/L.
                 Objectives.Add(new BROObjectives(Convert.ToDouble(GetInnerTextXMLSingleNode(xDoc, "RECIPES/RECIPE/OBJECTIVES/VOLUME", "NUMBER")), Convert.ToDouble(GetInnerTextXMLSingleNode(xDoc, "RECIPES/RECIPE/OBJECTIVES/VOLPERCETHANOL", "NUMBER")), 1000.0 * Convert.ToDouble(GetInnerTextXMLSingleNode(xDoc, "RECIPES/RECIPE/OBJECTIVES/FG", "NUMBER")), 10.0 * Convert.ToDouble(GetInnerTextXMLSingleNode(xDoc, "RECIPES/RECIPE/OBJECTIVES/CO2", "NUMBER")), Convert.ToDouble(GetInnerTextXMLSingleNode(xDoc, "RECIPES/RECIPE/OBJECTIVES/EBU", "NUMBER")), GetInnerTextXMLSingleNode(xDoc, "//RECIPES/RECIPE/STYLE/CATEGORY", "TEXT")));
                 R.RecipeObjectives = Objectives;
             }
@@ -679,10 +679,9 @@ namespace BRO
 
                     //calculate real co2
                     double CO2 = 10.0 * Convert.ToDouble(GetInnerTextXMLSingleNode(xDoc, "//RECIPE/CARBONATION", "NUMBER"));
-                    // CARBONATION is stored internally ten times larger. Anything missing or above
-                    // 8 after scaling falls back to 50 (5.0 in file units). Because that check
-                    // runs on the scaled value, the condition CO2 > 8 becomes true for any input
-                    // above 0.8.
+                    // CARBONATION is scaled as the CO2 objective is. Anything missing or above 8
+                    // gr/L after scaling, i.e. any CARBONATION above 0.8, falls back to the usual
+                    // 5.0 gr/L.
                     if (CO2 <= 0.0 || CO2 > 8) CO2 = 5.0;
                     R.RecipeObjectives[0].CO2Percentage = CO2;
                 }
